@@ -1,0 +1,47 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using umbraco.editorControls.userControlGrapper;
+using Commerce.Common;
+
+namespace CategoryProductPicker
+{
+    public partial class CategoryPicker : System.Web.UI.UserControl, IUsercontrolDataEditor
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+            var categories = new CategoryCollection();
+            categories = categories.Load();
+            foreach (var category in categories)
+            {
+                var item = new ListItem();
+                item.Text = category.CategoryName;
+                item.Value = category.CategoryID.ToString();
+                categoryDDL.Items.Add(item);
+            }
+
+        }
+
+        protected void categoryDDL_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            categoryId = categoryDDL.SelectedValue.ToString();
+        }
+
+        #region IUsercontrolDataEditor Members
+
+        public object value
+        {
+            get
+            {
+                return categoryId;
+            }
+            set
+            {
+                categoryId = value.ToString();
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using System.Data;
+using valleDor.Net;
+using Commerce.Common;
+using System.Data.SqlClient;
+using System.Configuration;
+
+namespace Commerce.OfflineCC
+{
+    public static class OfflineCC
+    {
+        public static void Insert(Order order)
+        {
+            int orderID = order.OrderID;
+            string cc = order.CreditCardNumber;
+            string ccv = order.CreditCardSecurityNumber;
+            int expMonth = order.CreditCardExpireMonth;
+            int expYear = order.CreditCardExpireYear;
+            string ccSalt = "<your salt string here>";
+
+            SqlConnection myConnection = new SqlConnection();
+            myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString.ToString();
+
+            SqlCommand myCommand = new SqlCommand();
+            myCommand.CommandType = CommandType.StoredProcedure;
+            myCommand.Connection = myConnection;
+            myCommand.CommandText = "INSERT_CSK_Store_OfflineCC";
+            myCommand.Parameters.Add("@orderID", SqlDbType.Int);
+            myCommand.Parameters.Add("@cc", SqlDbType.VarChar);
+            myCommand.Parameters.Add("@ccv", SqlDbType.VarChar);
+            myCommand.Parameters.Add("@expMonth", SqlDbType.Int);
+            myCommand.Parameters.Add("@expYear", SqlDbType.Int);
+            myCommand.Parameters.Add("@ccSalt", SqlDbType.NVarChar);
+
+            myCommand.Parameters["@orderID"].Value = orderID;
+            myCommand.Parameters["@cc"].Value = cc;
+            myCommand.Parameters["@ccv"].Value = ccv;
+            myCommand.Parameters["@expMonth"].Value = expMonth;
+            myCommand.Parameters["@expYear"].Value = expYear;
+            myCommand.Parameters["@ccSalt"].Value = ccSalt;
+
+            myConnection.Open();
+            myCommand.ExecuteNonQuery();
+            myConnection.Close();
+        }
+    }
+}
