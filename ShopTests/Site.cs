@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Web.Configuration;
+using System.Web.Security;
+using System.Xml.Linq;
+
+namespace ShopTests
+{
+    /// <summary>Where the running site keeps its data, and members made through its own membership provider.</summary>
+    public static class Site
+    {
+        public static readonly string WebRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web"));
+        public static readonly string AppData = Path.Combine(WebRoot, "App_Data");
+
+        static Site()
+        {
+            // Under the test host Mono's System.Web reads no application config: give its membership
+            // provider the site's data folder and the key the site hashes passwords with.
+            AppDomain.CurrentDomain.SetData("DataDirectory", AppData);
+            var key = XDocument.Load(Path.Combine(WebRoot, "Web.config")).Descendants("machineKey").Single();
+            ((MachineKeySection)WebConfigurationManager.GetSection("system.web/machineKey")).ValidationKey = key.Attribute("validationKey").Value;
+        }
+
+        public static string NewMember(string password)
+        {
+            string name = "member" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            MembershipCreateStatus status;
+            Membership.CreateUser(name, password, name + "@example.com", null, null, true, out status);
+            if (status != MembershipCreateStatus.Success) throw new InvalidOperationException(status.ToString());
+            return name;
+        }
+    }
+}
