@@ -50,6 +50,9 @@ start_web() {
 start() {
   [ -f web/bin/Commerce.dll ] && [ -z "$(find . -name '*.cs' -newer web/bin/Commerce.dll -not -path './.run/*' | head -n 1)" ] \
     || dotnet build Shop.slnx -v q -nologo > "$RUN/build.log" || { tail -n 30 "$RUN/build.log"; exit 1; }
+  start_db
+  spawn sqlserver dotnet stubs/sqlserver/bin/Debug/net10.0/SqlServerStandIn.dll
+  wait_port 1433
   start_web
   echo "The shop runs on http://127.0.0.1:8080/"
 }

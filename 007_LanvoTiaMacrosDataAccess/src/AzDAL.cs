@@ -6,6 +6,11 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("lanvotiaModel", "FK_CMRC_PROMOS_CMRC_PROMO_Campaigns", "CSK_Promo_Campaign", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LanvoTia.Macros.DataAccess.CSK_Promo_Campaign), "CSK_Promo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LanvoTia.Macros.DataAccess.CSK_Promo))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("lanvotiaModel", "FK_CMRC_Products_Promos_CMRC_PROMOS", "CSK_Promo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LanvoTia.Macros.DataAccess.CSK_Promo), "CSK_Promo_Product_Promo_Map", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LanvoTia.Macros.DataAccess.CSK_Promo_Product_Promo_Map))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("lanvotiaModel", "FK_CMRC_Products_Promos_CMRC_Products", "CSK_Store_Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LanvoTia.Macros.DataAccess.CSK_Store_Product), "CSK_Promo_Product_Promo_Map", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LanvoTia.Macros.DataAccess.CSK_Promo_Product_Promo_Map))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("lanvotiaModel", "FK_CMRC_STATS_Tracker_CMRC_STATS_Behavior", "CSK_Stats_Behavior", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LanvoTia.Macros.DataAccess.CSK_Stats_Behavior), "CSK_Stats_Tracker", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LanvoTia.Macros.DataAccess.CSK_Stats_Tracker))]
+
 namespace LanvoTia.Macros.DataAccess
 {
     #region Entities
@@ -728,6 +733,7 @@ namespace LanvoTia.Macros.DataAccess
         [SoapIgnore]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("lanvotiaModel", "FK_CMRC_STATS_Tracker_CMRC_STATS_Behavior", "CSK_Stats_Tracker")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
         public EntityCollection<CSK_Stats_Tracker> CSK_Stats_Tracker
         {
             get
