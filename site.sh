@@ -14,6 +14,7 @@ mkdir -p "$RUN"
 
 as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 wait_port() { for _ in $(seq 1 120); do (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0; sleep 0.5; done; echo "port $1 did not open" >&2; return 1; }
+setting() { sed -n "s/.*<add key=\"$1\" value=\"\([^\"]*\)\".*/\1/p" web/Web.config; } # an appSetting of the site
 started() { [ -f "$RUN/$1.pid" ] && kill -0 "$(cat "$RUN/$1.pid")" 2>/dev/null; }
 spawn() { # name, command...: runs it in the background, its pid in .run/NAME.pid, its output in .run/NAME.log
   local name=$1; shift
@@ -41,10 +42,13 @@ start_web() {
   [ -f web/App_Data/aspnetdb.sqlite ] || sqlite3 web/App_Data/aspnetdb.sqlite < web/App_Data/aspnetdb.sql
   mkdir -p "$RUN/nginx-tmp"
   spawn smtp dotnet stubs/smtp/bin/Debug/net10.0/SmtpStandIn.dll 2525 "$ROOT/web/App_Data/Mail"
+  spawn paypal dotnet stubs/paypal/bin/Debug/net10.0/PayPalStandIn.dll 8081 \
+    "$(setting PayPalAPIAccountName)" "$(setting PayPalAPIAccountPassword)" "$(setting APIsignature)"
+  spawn ups dotnet stubs/ups/bin/Debug/net10.0/UpsStandIn.dll 8082
   spawn fastcgi fastcgi-mono-server4 /applications=/:"$ROOT/web" /socket=tcp:127.0.0.1:9000 /loglevels=Standard
   sed "s#@ROOT@#$ROOT#g; s#@RUN@#$RUN#g" web/nginx.conf > "$RUN/nginx.conf"
   started nginx || { nginx -c "$RUN/nginx.conf" -p "$RUN" 2> "$RUN/nginx-start.log"; sleep 0.5; cp "$RUN/nginx.pid.run" "$RUN/nginx.pid"; }
-  wait_port 9000; wait_port 8080
+  wait_port 8081; wait_port 8082; wait_port 9000; wait_port 8080
 }
 
 start() {
@@ -58,7 +62,7 @@ start() {
 }
 
 stop() {
-  for name in nginx fastcgi smtp sqlserver; do
+  for name in nginx fastcgi smtp paypal ups sqlserver; do
     started "$name" && kill "$(cat "$RUN/$name.pid")" 2>/dev/null || true
     rm -f "$RUN/$name.pid"
   done

@@ -12,6 +12,9 @@ namespace ShopTests
     {
         public static readonly string WebRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web"));
         public static readonly string AppData = Path.Combine(WebRoot, "App_Data");
+        /// <summary>The site's SqlClient connection string to the store database (through the SQL Server stand-in).</summary>
+        public static readonly string StoreConnectionString = XDocument.Load(Path.Combine(WebRoot, "Web.config")).Descendants("connectionStrings")
+            .Elements("add").Single(e => e.Attribute("name").Value == "CommerceTemplate").Attribute("connectionString").Value;
 
         static Site()
         {

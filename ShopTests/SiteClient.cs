@@ -22,7 +22,7 @@ namespace ShopTests
         }
 
         /// <summary>Posts the current page's form back with its hidden and text fields, the given fields set,
-        /// and the named button pressed (or, with eventTarget, __EVENTTARGET set).</summary>
+        /// and the named button (or image button) pressed (or, with eventTarget, __EVENTTARGET set).</summary>
         public string Post(IDictionary<string, string> fields, string button = null, string eventTarget = null)
         {
             var form = new Dictionary<string, string>();
@@ -41,7 +41,9 @@ namespace ShopTests
                     form[m.Groups[1].Value] = HttpUtility.HtmlDecode((selected.Success ? selected : first).Groups[1].Value);
             }
             foreach (var f in fields) form[Field(f.Key)] = f.Value;
-            if (button != null) form[Field(button)] = "submit";
+            if (button != null && Regex.IsMatch(Html, "<input[^>]*type=\"image\"[^>]*name=\"" + Regex.Escape(Field(button)) + "\""))
+                form[Field(button) + ".x"] = form[Field(button) + ".y"] = "1";
+            else if (button != null) form[Field(button)] = "submit";
             if (eventTarget != null) form["__EVENTTARGET"] = Field(eventTarget);
             var body = new StringBuilder();
             foreach (var f in form)
@@ -51,6 +53,12 @@ namespace ShopTests
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded";
             return Send(request, Encoding.UTF8.GetBytes(body.ToString()));
+        }
+
+        public string Cookie(string name)
+        {
+            var cookie = cookies.GetCookies(new Uri(BaseUrl))[name];
+            return cookie == null ? null : cookie.Value;
         }
 
         /// <summary>The full name of the form field whose name ends with the given control id.</summary>

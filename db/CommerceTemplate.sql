@@ -619,12 +619,15 @@ create procedure dbo."INSERT_CSK_Store_OfflineCC"(orderid integer, cc varchar, c
     values (orderid, cc, ccv, expmonth, expyear, ccsalt)
   $$;
 
+-- An order line; its picture (Umbraco media id), weight and size are the product's
 create procedure dbo."INSERT_AddOrderEntryItem"(orderid integer, productid integer, sku varchar, name varchar,
     pricepaid numeric, retailprice numeric, quantity integer)
   language sql as $$
     insert into dbo."CSK_Store_OrderItem" ("orderID", "productID", "sku", "productName", "pricePaid", "originalPrice",
-      "quantity", "length", "height", "width", "dimensionUnit", "isShipped", "rating", "isLastAdded")
-    values (orderid, productid, sku, name, pricepaid, retailprice, quantity, 0, 0, 0, 'in', false, 0, false)
+      "quantity", "imageFile", "weight", "length", "height", "width", "dimensionUnit", "isShipped", "rating", "isLastAdded")
+    select orderid, productid, sku, name, pricepaid, retailprice, quantity,
+      p."defaultImage", p."weight", p."length", p."height", p."width", p."dimensionUnit", false, 0, false
+    from dbo."CSK_Store_Product" p where p."productID" = productid
   $$;
 
 -- Lookup values. Order status and transaction type ids are the numbers of the Commerce enums.
@@ -765,3 +768,36 @@ select setval(pg_get_serial_sequence('dbo."CSK_Store_Image"', 'imageID'), max("i
 select setval(pg_get_serial_sequence('dbo."CSK_Store_ProductDescriptor"', 'descriptorID'), max("descriptorID")) from dbo."CSK_Store_ProductDescriptor";
 select setval(pg_get_serial_sequence('dbo."CSK_Promo_Campaign"', 'campaignID'), max("campaignID")) from dbo."CSK_Promo_Campaign";
 select setval(pg_get_serial_sequence('dbo."CSK_Promo"', 'promoID'), max("promoID")) from dbo."CSK_Promo";
+
+-- The ASP.NET profile store: the procedures System.Web.Profile.SqlProfileProvider calls
+-- (the schema check answers with return status 0, "installed")
+create procedure dbo."aspnet_CheckSchemaVersion"(feature varchar, compatibleschemaversion varchar)
+  language plpgsql as $$ begin end $$;
+
+create table dbo."aspnet_Profile" (
+  "ApplicationName" varchar not null,
+  "UserName" varchar not null,
+  "IsAnonymous" boolean not null,
+  "PropertyNames" text not null,
+  "PropertyValuesString" text not null,
+  "PropertyValuesBinary" bytea not null,
+  "LastUpdatedDate" timestamp not null,
+  primary key ("ApplicationName", "UserName")
+);
+
+create function dbo."aspnet_Profile_GetProperties"(applicationname varchar, username varchar, currenttimeutc timestamp)
+  returns table ("PropertyNames" text, "PropertyValuesString" text, "PropertyValuesBinary" bytea)
+  language sql as $$
+    select "PropertyNames", "PropertyValuesString", "PropertyValuesBinary" from dbo."aspnet_Profile"
+    where "ApplicationName" = applicationname and "UserName" = username
+  $$;
+
+create procedure dbo."aspnet_Profile_SetProperties"(applicationname varchar, propertynames text, propertyvaluesstring text,
+    propertyvaluesbinary bytea, username varchar, isuseranonymous boolean, currenttimeutc timestamp)
+  language sql as $$
+    insert into dbo."aspnet_Profile" values (applicationname, username, isuseranonymous, propertynames,
+      propertyvaluesstring, coalesce(propertyvaluesbinary, ''::bytea), currenttimeutc)
+    on conflict ("ApplicationName", "UserName") do update set "IsAnonymous" = excluded."IsAnonymous",
+      "PropertyNames" = excluded."PropertyNames", "PropertyValuesString" = excluded."PropertyValuesString",
+      "PropertyValuesBinary" = excluded."PropertyValuesBinary", "LastUpdatedDate" = excluded."LastUpdatedDate"
+  $$;

@@ -55,7 +55,7 @@ namespace CommerceForUmbraco.usercontrols
       }
 
       if ((!(PropCategory == string.Empty)) &&
-        (categoryID == 0))
+        (categoryID == 0) && (categoryGUID == String.Empty))
       {
         categoryName = PropCategory;
       }
@@ -110,7 +110,7 @@ namespace CommerceForUmbraco.usercontrols
       {
         dtProducts.DataSource = ds.Tables[4];
 
-        foreach (DataRow ProdRow in ds.Tables[4].Rows)
+        foreach (DataRow ProdRow in ds.Tables[4].Select("imageFile IS NOT NULL"))
         {
           int MediaID = int.Parse(ProdRow["imageFile"].ToString());
           ProdRow["imageFile"] = new umbraco.cms.businesslogic.media.Media(MediaID).getProperty("umbracoFile").Value.ToString();

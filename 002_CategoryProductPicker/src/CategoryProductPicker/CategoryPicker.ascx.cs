@@ -10,7 +10,7 @@ namespace CategoryProductPicker
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (IsPostBack) return;
             var categories = new CategoryCollection();
             categories = categories.Load();
             foreach (var category in categories)

@@ -10,7 +10,7 @@ namespace CategoryProductPicker
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (IsPostBack) return;
             var products = new ProductCollection();
             products = products.Load();
             foreach (var product in products)

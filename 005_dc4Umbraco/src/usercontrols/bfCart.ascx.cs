@@ -9,12 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 using Commerce.Common;
 using Commerce.PayPal;
-using Umbraco.CMS.Helpers;
-using Umbraco.BusinessLogic;
-using umbraco.NodeFactory;
-using umbraco.cms.businesslogic.CustomEvents;
 using umbraco.cms.businesslogic;
-using umbraco.cms.businesslogic.web;
 
 
 namespace dc4Umbraco.usercontrols

@@ -4,9 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Commerce;
 using Commerce.Common;
-using valleDor.Controller.Core;
 using Commerce.Providers;
-using Commerce.Providers.Payment;
 using Commerce.Promotions;
 using umbraco.presentation.nodeFactory;
 

@@ -1,0 +1,8 @@
+using SubSonic;
+
+namespace Commerce.Common
+{
+    public class CategoryCollection : ActiveList<Category, CategoryCollection>
+    {
+    }
+}

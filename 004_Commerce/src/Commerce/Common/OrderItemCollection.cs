@@ -1,0 +1,8 @@
+using SubSonic;
+
+namespace Commerce.Common
+{
+    public class OrderItemCollection : ActiveList<OrderItem, OrderItemCollection>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using SubSonic;
+
+namespace Commerce.Common
+{
+    public class ProductCollection : ActiveList<Product, ProductCollection>
+    {
+    }
+}
