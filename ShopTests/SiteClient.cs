@@ -31,7 +31,7 @@ namespace ShopTests
                 string type = Attr(m.Value, "type") ?? "text", name = Attr(m.Value, "name");
                 if (name == null || type == "submit" || type == "image" || ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked")))
                     continue;
-                form[name] = HttpUtility.HtmlDecode(Attr(m.Value, "value") ?? "on");
+                form[name] = HttpUtility.HtmlDecode(Attr(m.Value, "value") ?? (type == "checkbox" || type == "radio" ? "on" : ""));
             }
             foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {

@@ -28,7 +28,7 @@ namespace CommerceForUmbraco.usercontrols
         SetProfile(currentOrder.UserName);
                 
 				//load order totals and display
-				SetOrderInfo();
+				if (!IsPostBack) SetOrderInfo();
 				lblOrderItems.Text = currentOrder.mcOrderItemsTable();
 			}
 			catch (Exception ex)

@@ -136,7 +136,7 @@ namespace CommerceForUmbraco.usercontrols
 
         protected void radShipChoices_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SetProfile(currentOrder.Email);
+            SetProfile(currentOrder.UserName);
             umbProfile.CurrentOrderShipping = radShipChoices.SelectedValue;
             umbProfile.CurrentOrderShippingMethod = radShipChoices.SelectedItem.Text;
             SetOrderInfo();

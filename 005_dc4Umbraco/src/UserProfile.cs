@@ -54,6 +54,7 @@ namespace dc4Umbraco
         }
 
         [SettingsAllowAnonymous(true)]
+        [System.Configuration.DefaultSettingValue("<Address />")]
         public Address LastShippingAddress
         {
             get { return (Address)(this["LastShippingAddress"]); }
@@ -61,6 +62,7 @@ namespace dc4Umbraco
         }
 
         [SettingsAllowAnonymous(true)]
+        [System.Configuration.DefaultSettingValue("<Address />")]
         public Address LastBillingAddress
         {
             get { return (Address)(this["LastBillingAddress"]); }

@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using Commerce;
 using Commerce.Common;
 using Commerce.Providers;
+using Commerce.Providers.Payment;
 using Commerce.Promotions;
 using umbraco.presentation.nodeFactory;
 

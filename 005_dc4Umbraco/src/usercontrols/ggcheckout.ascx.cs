@@ -10,13 +10,9 @@ using System.Web.Profile;
 using Commerce.Common;
 using Commerce.PayPal;
 using Commerce.Providers;
+using CommerceForUmbraco.usercontrols;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
-using Umbraco.CMS.Helpers;
-using Umbraco.BusinessLogic;
-using umbraco.NodeFactory;
-using umbraco.cms.businesslogic.CustomEvents;
 using umbraco.cms.businesslogic;
-using umbraco.cms.businesslogic.web;
 
 namespace dc4Umbraco.usercontrols
 {
@@ -132,7 +128,7 @@ namespace dc4Umbraco.usercontrols
             } else {
 
                 // Set the customer's shipping address.
-                AddressEntry ae = shipAddressEntry;
+                ShipAddressEntry ae = shipAddressEntry;
                 if (ae != null) {
                     ae.SelectedAddress = (Address)profile.GetPropertyValue("LastShippingAddress");
                     if (ae.SelectedAddress.Zip.Length > 0) {

@@ -1,3 +1,4 @@
+using CommerceForUmbraco.usercontrols;
 namespace dc4Umbraco.usercontrols
 {
     public partial class ggcheckout
@@ -8,7 +9,7 @@ namespace dc4Umbraco.usercontrols
         protected global::System.Web.UI.WebControls.TextBox Email;
         protected global::System.Web.UI.WebControls.LinkButton emailContinue;
         protected global::System.Web.UI.WebControls.Panel addressPanel;
-        protected AddressEntry shipAddressEntry;
+        protected ShipAddressEntry shipAddressEntry;
         protected BillAddressEntry billAddressEntry;
         protected global::System.Web.UI.WebControls.LinkButton shippingContinue;
         protected global::System.Web.UI.WebControls.Panel shippingPanel;

@@ -52,6 +52,13 @@ namespace Commerce.Common
         public Address ShippingAddress { get; set; }
         public Address BillingAddress { get; set; }
 
+        /// <summary>The card of the checkout in progress, for the payment provider (not columns either).</summary>
+        public string CreditCardNumber { get; set; }
+        public int CreditCardExpireMonth { get; set; }
+        public int CreditCardExpireYear { get; set; }
+        public string CreditCardSecurityNumber { get; set; }
+        public CreditCardType CreditCardType { get; set; }
+
         /// <summary>The order's lines, read once (none while the order is new).</summary>
         public OrderItemCollection Items
         {

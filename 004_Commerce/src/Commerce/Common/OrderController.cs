@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using Commerce.Promotions;
+using Commerce.Providers.Payment;
 using SubSonic;
 
 namespace Commerce.Common
@@ -92,6 +93,51 @@ namespace Commerce.Common
                 "INSERT INTO [CSK_Store_OrderNote] ([orderID], [note], [orderStatus]) VALUES (@orderID, @note, @orderStatus)")
                 .AddParameter("orderID", order.OrderID).AddParameter("note", note)
                 .AddParameter("orderStatus", OrderStatus.OrderCancelledPriorToShipping.ToString()));
+        }
+
+        /// <summary>Adds the address (e.g. the one PayPal gives back) to the shopper's address book (CSK_Store_Address).</summary>
+        public static void SaveAddress(Address address)
+        {
+            DataService.ExecuteQuery(new QueryCommand("INSERT INTO [CSK_Store_Address] ([userName], [firstName], [lastName], [phone], [email], [address1],"
+                + " [address2], [city], [stateOrRegion], [zip], [country]) VALUES (@userName, @firstName, @lastName, @phone, @email, @address1,"
+                + " @address2, @city, @stateOrRegion, @zip, @country)")
+                .AddParameter("userName", GetShopperName(true)).AddParameter("firstName", address.FirstName).AddParameter("lastName", address.LastName)
+                .AddParameter("phone", address.Phone).AddParameter("email", address.Email).AddParameter("address1", address.Address1)
+                .AddParameter("address2", address.Address2).AddParameter("city", address.City).AddParameter("stateOrRegion", address.StateOrRegion)
+                .AddParameter("zip", address.Zip).AddParameter("country", address.Country));
+        }
+
+        /// <summary>
+        /// Takes the order's payment through the payment provider (PaymentProvider.Create), records the transaction and
+        /// places the order with its date, subtotal and the provider's status: it is no longer the shopper's cart.
+        /// </summary>
+        public static Transaction TransactOrder(Order order, TransactionType transactionType)
+        {
+            Transaction transaction = PaymentProvider.Create().Transact(order, transactionType);
+            transaction.Save(order.UserName);
+            order.OrderDate = DateTime.Now;
+            order.SubTotalAmount = order.CalculateSubTotal();
+            order.Save(order.UserName);
+            return transaction;
+        }
+
+        /// <summary>The tax on the subtotal at the state's rate (CSK_Tax_Rate's row for the state without a ZIP); 0 where there is none.</summary>
+        public static decimal CalculateTax(USState state, decimal subTotal)
+        {
+            return CalculateTax("SELECT [rate] FROM [CSK_Tax_Rate] WHERE [state] = @value AND [zipCode] IS NULL", state.ToString(), subTotal);
+        }
+
+        /// <summary>The tax on the subtotal at the ZIP's rate (CSK_Tax_Rate); 0 where there is none.</summary>
+        public static decimal CalculateTax(string zip, decimal subTotal)
+        {
+            return CalculateTax("SELECT [rate] FROM [CSK_Tax_Rate] WHERE [zipCode] = @value", zip, subTotal);
+        }
+
+        /// <summary>The subtotal times the rate (in percent) that the query finds for the value, to the cent.</summary>
+        static decimal CalculateTax(string sql, string value, decimal subTotal)
+        {
+            object rate = DataService.ExecuteScalar(new QueryCommand(sql).AddParameter("value", value));
+            return rate == null ? 0 : Math.Round(subTotal * (decimal)rate / 100, 2);
         }
 
         /// <summary>The shopper: the logged-in member, else the one the shopperID cookie names; with create, a shopper

@@ -1,0 +1,18 @@
+using System;
+using System.Configuration;
+using Commerce.Common;
+
+namespace Commerce.Providers.Payment
+{
+    /// <summary>Takes orders' payments. OrderController.TransactOrder uses the one that the setting PaymentProvider names (a type name).</summary>
+    public abstract class PaymentProvider
+    {
+        /// <summary>Takes the order's payment and gives the order the status that follows; returns the transaction, not yet saved.</summary>
+        public abstract Transaction Transact(Order order, TransactionType transactionType);
+
+        public static PaymentProvider Create()
+        {
+            return (PaymentProvider)Activator.CreateInstance(Type.GetType(ConfigurationManager.AppSettings["PaymentProvider"], true));
+        }
+    }
+}

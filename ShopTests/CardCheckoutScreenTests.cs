@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace ShopTests
+{
+    /// <summary>Checkout by card over HTTP: the address and payment controls on their own pages, and ggcheckout as a new
+    /// shopper with the pocket guide ($9.99) in the cart.</summary>
+    [TestClass]
+    public class CardCheckoutScreenTests
+    {
+        const string JoInSanFrancisco = "Jo Buyer<br />1 Market St<br />San Francisco, CA 94105<br />US";
+
+        [TestMethod]
+        public void AddressEntryRefusesAThreeLetterStateAndAPoBox()
+        {
+            var site = new SiteClient();
+            site.Get("addressentry.aspx");
+            site.Post(ShipTo("", "jo@example.com"), "check");
+            StringAssert.Contains(site.Html, "class=\"address\">" + JoInSanFrancisco + "<");
+
+            var threeLetterState = ShipTo("", "jo@example.com");
+            threeLetterState["stateCode"] = "CAL";
+            site.Post(threeLetterState, "check");
+            StringAssert.Contains(site.Html, "The state as its 2 letters");
+            var poBox = ShipTo("", "jo@example.com");
+            poBox["txtAddress1"] = "PO Box 12";
+            site.Post(poBox, "check");
+            StringAssert.Contains(site.Html, "A street address, no PO box");
+            StringAssert.Contains(site.Html, "class=\"address\"></span>");
+        }
+
+        [TestMethod]
+        public void PaymentBoxTakesTheCardKindFromTheNumberAndChecksExpiryAndSecurityCode()
+        {
+            var site = new SiteClient();
+            site.Get("paymentbox.aspx");
+            CollectionAssert.AreEqual(Enumerable.Range(DateTime.UtcNow.Year, 15).Select(y => y.ToString()).ToArray(),
+                Regex.Matches(site.Html, "<option value=\"(\\d{4})\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray());
+
+            site.Post(Card("3782 822463 10005"), "check");
+            StringAssert.Contains(site.Html, "class=\"card\">Amex 12/" + (DateTime.Now.Year + 1) + "<");
+            site.Post(Card("9111111111111111"), "check");
+            StringAssert.Contains(site.Html, "We take VISA, MasterCard, American Express and Discover");
+            var expired = Card("4111111111111111");
+            expired["ddlExpMonth"] = "1";
+            expired["ddlExpYear"] = DateTime.UtcNow.Year.ToString();
+            expired["txtCCAuthCode"] = "12";
+            site.Post(expired, "check");
+            StringAssert.Contains(site.Html, "The security code is 3 or 4 digits");
+            if (DateTime.Now.Month > 1) StringAssert.Contains(site.Html, "The card has expired");
+        }
+
+        [TestMethod]
+        public void GgCheckoutGivesAKnownEmailItsLastAddressesFromTheProfile()
+        {
+            string email = NewEmail();
+            var site = ShopperAtCheckout();
+            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");   // a new member
+            site.Post(ShipTo("shipAddressEntry$", email), eventTarget: "checkout$shippingContinue");                  // kept in its profile
+
+            site = ShopperAtCheckout();
+            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");
+            StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$shipAddressEntry$txtAddress1\"");
+            StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$billAddressEntry$txtAddress1\"");
+            StringAssert.Contains(site.Html, "Tax</td><td>$0.82</td>");                                               // CA 8.25%
+        }
+
+        [TestMethod]
+        public void GgCheckoutTakesANewShopperFromEmailToReceiptByCard()
+        {
+            string email = NewEmail();
+            var site = ShopperAtCheckout();
+            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");
+            var both = ShipTo("shipAddressEntry$", email).Concat(ShipTo("billAddressEntry$", email));
+            site.Post(both.ToDictionary(f => f.Key, f => f.Key == "billAddressEntry$txtAddress1" ? "PO Box 12" : f.Value), eventTarget: "checkout$shippingContinue");
+            Assert.IsFalse(site.Html.Contains("radShipChoices"), "a billing PO box is refused: no shipping yet");
+
+            site.Post(both.ToDictionary(f => f.Key, f => f.Key.StartsWith("bill") ? "" : f.Value), eventTarget: "checkout$shippingContinue");  // billing emptied
+            CollectionAssert.AreEqual(new[] { "5.22 Ground: $5.22", "12.55 2nd Day Air: $12.55", "25.88 Next Day Air: $25.88" },
+                Regex.Matches(site.Html, "radShipChoices\" value=\"([^\"]*)\"[^>]*/><label[^>]*>([^<]*)<").Cast<Match>()
+                    .Select(m => m.Groups[1].Value + " " + m.Groups[2].Value).ToArray());
+            StringAssert.Contains(site.Html, "Tax</td><td>$0.82</td>");
+
+            site.Post(Card("4111 1111 1111 1111"), eventTarget: "checkout$completeCheckout");
+            string number = Regex.Match(site.Html, "class=\"orderNumber\">([^<]+)<").Groups[1].Value;
+            Assert.AreEqual(2, Regex.Matches(site.Html, Regex.Escape(JoInSanFrancisco)).Count, "ship to, and bill to copied from it");
+            StringAssert.Contains(site.Html, "Total</td><td>$16.03</td>");                                            // 9.99 + 5.22 + 0.82
+            Assert.AreEqual("1 1 16.0300 4111 1111 1111 1111 123", CheckoutRulesTests.Row("SELECT o.[orderStatusID], t.[transactionTypeID], t.[amount], c.[cc], c.[ccv] "
+                + "FROM [CSK_Store_Order] o JOIN [CSK_Store_Transaction] t ON t.[orderID] = o.[orderID] JOIN [CSK_Store_OfflineCC] c ON c.[orderID] = o.[orderID] "
+                + "WHERE o.[orderNumber] = @p", number));
+            StringAssert.Contains(File.ReadAllText(Path.Combine(Site.AppData, "exceptions.log")), number + " - Wflaunch was run with the result -Workflow started: SalesOrderEntry");
+            site.Get("cart.aspx");
+            StringAssert.Contains(site.Html, "Your cart is empty.");
+        }
+
+        /// <summary>A new shopper who put the pocket guide in the cart, on ggcheckout.</summary>
+        static SiteClient ShopperAtCheckout()
+        {
+            var site = new SiteClient();
+            site.Get("product.aspx?p=BOOK-POCKET");
+            site.Post(new Dictionary<string, string>(), "ImageButton1");                                              // add to cart
+            site.Get("ggcheckout.aspx");
+            return site;
+        }
+
+        static string NewEmail()
+        {
+            return Guid.NewGuid().ToString("N") + "@example.com";
+        }
+
+        /// <summary>Jo Buyer's address in San Francisco, its fields named with the prefix.</summary>
+        static Dictionary<string, string> ShipTo(string prefix, string email)
+        {
+            var fields = new Dictionary<string, string> { { "txtFirst", "Jo" }, { "txtLast", "Buyer" }, { "txtEmail", email },
+                { "txtAddress1", "1 Market St" }, { "txtCity", "San Francisco" }, { "stateCode", "CA" }, { "txtZip", "94105" } };
+            return fields.ToDictionary(f => prefix + f.Key, f => f.Value);
+        }
+
+        /// <summary>The card with the number, expiring next December, security code 123.</summary>
+        static Dictionary<string, string> Card(string number)
+        {
+            return new Dictionary<string, string> { { "txtCCNumber", number }, { "ddlExpMonth", "12" },
+                { "ddlExpYear", (DateTime.Now.Year + 1).ToString() }, { "txtCCAuthCode", "123" } };
+        }
+    }
+}
