@@ -7,8 +7,8 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace ShopTests
 {
-    /// <summary>Checkout by card over HTTP: the address and payment controls on their own pages, and ggcheckout as a new
-    /// shopper with the pocket guide ($9.99) in the cart.</summary>
+    /// <summary>Checkout by card over HTTP: the address and payment controls on their own pages, and ggcheckout, bfcheckout
+    /// and checkout as a new shopper with the pocket guide ($9.99) in the cart.</summary>
     [TestClass]
     public class CardCheckoutScreenTests
     {
@@ -97,23 +97,73 @@ namespace ShopTests
             StringAssert.Contains(site.Html, "Your cart is empty.");
         }
 
-        /// <summary>A new shopper who put the pocket guide in the cart, on ggcheckout.</summary>
-        static SiteClient ShopperAtCheckout()
+        [TestMethod]
+        public void BfCheckoutOffersUpsCandidatesForACityNotOfItsZipAndTakesTheCard()
+        {
+            string email = NewEmail();
+            var site = ShopperAtCheckout("bfcheckout.aspx");
+            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");
+            var oakland = ShipTo("shipAddressEntry$", email);
+            oakland["shipAddressEntry$txtCity"] = "Oakland";
+            site.Post(oakland, eventTarget: "checkout$shippingContinue");
+            StringAssert.Contains(site.Html, ">SAN FRANCISCO, CA 94102-94188</label>");                              // UPS's candidate for 94105
+            Assert.IsFalse(site.Html.Contains("radShipChoices"), "no shipping before the address is settled");
+
+            site.Post(new Dictionary<string, string> { { "RadioButtonList1", "1" } }, "Button2");
+            StringAssert.Contains(site.Html, "value=\"SAN FRANCISCO\" name=\"checkout$shipAddressEntry$txtCity\"");
+            StringAssert.Contains(site.Html, "value=\"94102\" size=\"10\" name=\"checkout$shipAddressEntry$txtZip\"");
+            Assert.IsFalse(site.Html.Contains("RadioButtonList1"), "the candidates are gone");
+
+            site.Post(new Dictionary<string, string>(), eventTarget: "checkout$shippingContinue");
+            site.Post(Card("5555 5555 5555 4444"), eventTarget: "checkout$completeCheckout");
+            string number = Regex.Match(site.Html, "class=\"orderNumber\">([^<]+)<").Groups[1].Value;
+            StringAssert.Contains(site.Html, "Jo Buyer<br />1 Market St<br />SAN FRANCISCO, CA 94102<br />US");
+            StringAssert.Contains(site.Html, "Total</td><td>$15.21</td>");                                            // 9.99 + 5.22, no tax kept for 94102
+            Assert.AreEqual("4 5555 5555 5555 4444", CheckoutRulesTests.Row("SELECT t.[transactionTypeID], c.[cc] FROM [CSK_Store_Order] o "
+                + "JOIN [CSK_Store_Transaction] t ON t.[orderID] = o.[orderID] JOIN [CSK_Store_OfflineCC] c ON c.[orderID] = o.[orderID] WHERE o.[orderNumber] = @p", number));
+        }
+
+        [TestMethod]
+        public void CheckoutWantsAPaymentTypeThenTakesTheCardAndHandsTheOrderToTheIntegrator()
+        {
+            string email = NewEmail();
+            var site = ShopperAtCheckout("cart.aspx");
+            site.Post(new Dictionary<string, string>(), "checkoutButton");
+            StringAssert.EndsWith(site.Url, "/checkout.aspx");
+            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");
+            StringAssert.Contains(site.Html, "Please select a payment type before continuing.");
+            Assert.IsFalse(site.Html.Contains("txtAddress1"), "no addresses yet");
+
+            site.Post(new Dictionary<string, string> { { "Email", email }, { "paymentTypeList", "cc" } }, eventTarget: "checkout$emailContinue");
+            site.Post(ShipTo("shipAddressEntry$", email), eventTarget: "checkout$shippingContinue");
+            int launches = File.ReadAllLines(Path.Combine(Site.AppData, "wflaunch.log")).Length;
+            site.Post(Card("4111 1111 1111 1111"), eventTarget: "checkout$completeCheckout");
+            string number = Regex.Match(site.Html, "class=\"orderNumber\">([^<]+)<").Groups[1].Value;
+            StringAssert.Contains(site.Html, "Total</td><td>$16.03</td>");
+            Assert.AreEqual("1", CheckoutRulesTests.Row("SELECT t.[transactionTypeID] FROM [CSK_Store_Order] o "
+                + "JOIN [CSK_Store_Transaction] t ON t.[orderID] = o.[orderID] WHERE o.[orderNumber] = @p", number));
+            // useIntegrator is on in Web.config: wflaunch ran for the order
+            Assert.IsTrue(File.ReadAllLines(Path.Combine(Site.AppData, "wflaunch.log")).Length > launches);
+            StringAssert.Contains(File.ReadAllText(Path.Combine(Site.AppData, "exceptions.log")), number + " - Wflaunch was run with the result -Workflow started: SalesOrderEntry");
+        }
+
+        /// <summary>A new shopper who put the pocket guide in the cart, on the page (a checkout, or the cart).</summary>
+        static SiteClient ShopperAtCheckout(string page = "ggcheckout.aspx")
         {
             var site = new SiteClient();
             site.Get("product.aspx?p=BOOK-POCKET");
             site.Post(new Dictionary<string, string>(), "ImageButton1");                                              // add to cart
-            site.Get("ggcheckout.aspx");
+            site.Get(page);
             return site;
         }
 
-        static string NewEmail()
+        internal static string NewEmail()
         {
             return Guid.NewGuid().ToString("N") + "@example.com";
         }
 
         /// <summary>Jo Buyer's address in San Francisco, its fields named with the prefix.</summary>
-        static Dictionary<string, string> ShipTo(string prefix, string email)
+        internal static Dictionary<string, string> ShipTo(string prefix, string email)
         {
             var fields = new Dictionary<string, string> { { "txtFirst", "Jo" }, { "txtLast", "Buyer" }, { "txtEmail", email },
                 { "txtAddress1", "1 Market St" }, { "txtCity", "San Francisco" }, { "stateCode", "CA" }, { "txtZip", "94105" } };
@@ -121,7 +171,7 @@ namespace ShopTests
         }
 
         /// <summary>The card with the number, expiring next December, security code 123.</summary>
-        static Dictionary<string, string> Card(string number)
+        internal static Dictionary<string, string> Card(string number)
         {
             return new Dictionary<string, string> { { "txtCCNumber", number }, { "ddlExpMonth", "12" },
                 { "ddlExpYear", (DateTime.Now.Year + 1).ToString() }, { "txtCCAuthCode", "123" } };

@@ -15,6 +15,9 @@ namespace ShopTests
         readonly CookieContainer cookies = new CookieContainer();
         public string Html { get; private set; }
         public string Url { get; private set; }
+        /// <summary>Off: a redirect is not followed, its target is left in Location.</summary>
+        public bool FollowRedirects { get; set; } = true;
+        public string Location { get; private set; }
 
         public string Get(string path)
         {
@@ -71,6 +74,7 @@ namespace ShopTests
         string Send(HttpWebRequest request, byte[] body)
         {
             request.CookieContainer = cookies;
+            request.AllowAutoRedirect = FollowRedirects;
             if (body != null)
                 using (var s = request.GetRequestStream()) s.Write(body, 0, body.Length);
             HttpWebResponse response;
@@ -80,6 +84,7 @@ namespace ShopTests
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
                 Url = response.ResponseUri.ToString();
+                Location = response.Headers["Location"];
                 return Html = reader.ReadToEnd();
             }
         }

@@ -528,6 +528,8 @@ namespace CommerceForUmbraco.usercontrols
 
                 currentOrder.TaxAmount = OrderController.CalculateTax(state, currentOrder.CalculateSubTotal());
 
+                SetProfile(currentOrder.UserName);
+                umbProfile.SetCommerceAddresses(address);
                 SetOrderInfo();
             }
             catch (Exception)

@@ -4,7 +4,8 @@
 // refuses any other with PayPal's security error 10002. It keeps each token it hands out with its amount and
 // the buyer email and ship-to address it was given; the details of a token name one sandbox buyer (its PayerID,
 // its name and address where none was given); a payment completes only for a known, unpaid token whose item
-// total (or order total) is the token's amount.
+// total (or order total) is the token's amount. A POST to /account/password changes the account's password to its
+// body, as a change at PayPal would (tests use it to see the site's then wrong password refused).
 // Usage: PayPalStandIn <port> <api user> <api password> <api signature>
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -16,6 +17,7 @@ using System.Xml.Linq;
 XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/", api = "urn:ebay:api:PayPalAPI", ebl = "urn:ebay:apis:eBLBaseComponents";
 const string BuyerPayerID = "STANDINBUYER1";
 var checkouts = new ConcurrentDictionary<string, Checkout>();
+var password = args[2];
 
 var listener = new HttpListener();
 listener.Prefixes.Add($"http://127.0.0.1:{args[0]}/");
@@ -23,6 +25,12 @@ listener.Start();
 while (true)
 {
     var context = await listener.GetContextAsync();
+    if (context.Request.Url.AbsolutePath == "/account/password")
+    {
+        password = new StreamReader(context.Request.InputStream).ReadToEnd();
+        context.Response.Close();
+        continue;
+    }
     var envelope = XDocument.Load(context.Request.InputStream).Root;
     var call = envelope.Element(soap + "Body").Elements().First();
     var answer = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "SOAP-ENV", soap),
@@ -36,7 +44,7 @@ while (true)
 XElement Answer(XElement call, XElement header)
 {
     var name = call.Name.LocalName.Replace("Req", "Response");
-    if (Value(header, "Username") != args[1] || Value(header, "Password") != args[2] || Value(header, "Signature") != args[3])
+    if (Value(header, "Username") != args[1] || Value(header, "Password") != password || Value(header, "Signature") != args[3])
         return Response(name, Error("10002", "Security error", "Security header is not valid"));
     switch (call.Name.LocalName)
     {

@@ -70,6 +70,13 @@ namespace profile
             return GetAddress(Billing);
         }
 
+        /// <summary>Keeps the address (e.g. the one PayPal gives back) as both the shipping and the billing address.</summary>
+        public void SetCommerceAddresses(Address address)
+        {
+            profile[Shipping] = address;
+            Set(Billing, address);
+        }
+
         Address GetAddress(string property)
         {
             return (Address)profile[property] ?? new Address();

@@ -9,6 +9,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Commerce.Common;
 using Commerce.Providers;
+using CommerceForUmbraco.usercontrols;
 using dc4Umbraco.tie;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 

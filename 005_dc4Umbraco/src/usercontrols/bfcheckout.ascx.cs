@@ -9,6 +9,7 @@ using Commerce;
 using valleDor.Add_Ons.dashSecurity.PaymentProcessors;
 using Commerce.Providers.Payment;
 using Commerce.Providers;
+using CommerceForUmbraco.usercontrols;
 using System.Configuration;
 using System.Web.Profile;
 using System.Web.Security;
@@ -146,7 +147,7 @@ namespace dc4Umbraco.usercontrols
             }
             else
             {
-                AddressEntry next = shipAddressEntry;
+                ShipAddressEntry next = shipAddressEntry;
                 if (next != null)
                 {
                     next.SelectedAddress = (Commerce.Common.Address)profile.GetPropertyValue("LastShippingAddress");

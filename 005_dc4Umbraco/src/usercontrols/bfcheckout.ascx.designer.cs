@@ -1,6 +1,7 @@
 using Commerce;
 using Commerce.Common;
 using Commerce.Providers;
+using CommerceForUmbraco.usercontrols;
 using valleDor.Add_Ons.dashSecurity.PaymentProcessors;
 
 namespace dc4Umbraco.usercontrols
@@ -16,7 +17,7 @@ namespace dc4Umbraco.usercontrols
         protected System.Web.UI.WebControls.LinkButton emailContinue;
         protected System.Web.UI.WebControls.Label step2;
         protected System.Web.UI.WebControls.Panel addressPanel;
-        protected AddressEntry shipAddressEntry;
+        protected ShipAddressEntry shipAddressEntry;
         protected BillAddressEntry billAddressEntry;
         protected System.Web.UI.WebControls.LinkButton shippingContinue;
         protected System.Web.UI.WebControls.Label step3;

@@ -1,3 +1,4 @@
+using CommerceForUmbraco.usercontrols;
 namespace dc4Umbraco.usercontrols
 {
     public partial class checkout
@@ -12,7 +13,7 @@ namespace dc4Umbraco.usercontrols
         protected global::System.Web.UI.WebControls.LinkButton emailContinue;
         protected global::System.Web.UI.WebControls.Label step2;
         protected global::System.Web.UI.WebControls.Panel addressPanel;
-        protected AddressEntry shipAddressEntry;
+        protected ShipAddressEntry shipAddressEntry;
         protected global::System.Web.UI.WebControls.Label dpBillingText;
         protected BillAddressEntry billAddressEntry;
         protected global::System.Web.UI.WebControls.Label ppBillingText;

@@ -113,7 +113,7 @@ namespace Commerce.Common
         /// </summary>
         public static Transaction TransactOrder(Order order, TransactionType transactionType)
         {
-            Transaction transaction = PaymentProvider.Create().Transact(order, transactionType);
+            Transaction transaction = PaymentProvider.Create(transactionType).Transact(order, transactionType);
             transaction.Save(order.UserName);
             order.OrderDate = DateTime.Now;
             order.SubTotalAmount = order.CalculateSubTotal();

@@ -4,15 +4,17 @@ using Commerce.Common;
 
 namespace Commerce.Providers.Payment
 {
-    /// <summary>Takes orders' payments. OrderController.TransactOrder uses the one that the setting PaymentProvider names (a type name).</summary>
+    /// <summary>Takes orders' payments. OrderController.TransactOrder uses the one that the setting PaymentProvider names (a type name),
+    /// for express checkouts the one that ExpressCheckoutPaymentProvider names.</summary>
     public abstract class PaymentProvider
     {
         /// <summary>Takes the order's payment and gives the order the status that follows; returns the transaction, not yet saved.</summary>
         public abstract Transaction Transact(Order order, TransactionType transactionType);
 
-        public static PaymentProvider Create()
+        public static PaymentProvider Create(TransactionType transactionType)
         {
-            return (PaymentProvider)Activator.CreateInstance(Type.GetType(ConfigurationManager.AppSettings["PaymentProvider"], true));
+            string setting = transactionType == TransactionType.ExpressCheckout ? "ExpressCheckoutPaymentProvider" : "PaymentProvider";
+            return (PaymentProvider)Activator.CreateInstance(Type.GetType(ConfigurationManager.AppSettings[setting], true));
         }
     }
 }
