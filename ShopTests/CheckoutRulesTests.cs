@@ -65,16 +65,9 @@ namespace ShopTests
             });
         }
 
-        /// <summary>
-        /// Runs <paramref name="test"/> in an AppDomain whose config is the test's App.config. (The test's own domain reads it
-        /// only until Mono's System.Web is used there: then ConfigurationManager answers from machine.config alone.)
-        /// </summary>
         static void WithTestSettings(CrossAppDomainDelegate test)
         {
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = typeof(CheckoutRulesTests).Assembly.Location + ".config" };
-            AppDomain domain = AppDomain.CreateDomain("test settings", null, setup);
-            try { domain.DoCallBack(test); }
-            finally { AppDomain.Unload(domain); }
+            Site.WithSettings(typeof(CheckoutRulesTests).Assembly.Location + ".config", test);
         }
 
         static string Options(PackageInfo package, decimal subtotal, int itemCount)

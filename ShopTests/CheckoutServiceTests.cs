@@ -57,16 +57,9 @@ namespace ShopTests
             });
         }
 
-        /// <summary>
-        /// Runs <paramref name="test"/> in an AppDomain whose config is the site's Web.config. (In the test's own domain
-        /// Mono's System.Web, once used, answers ConfigurationManager from machine.config alone.)
-        /// </summary>
         static void WithSiteSettings(CrossAppDomainDelegate test)
         {
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = Path.Combine(Site.WebRoot, "Web.config") };
-            AppDomain domain = AppDomain.CreateDomain("site settings", null, setup);
-            try { domain.DoCallBack(test); }
-            finally { AppDomain.Unload(domain); }
+            Site.WithSettings(Path.Combine(Site.WebRoot, "Web.config"), test);
         }
     }
 }

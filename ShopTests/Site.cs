@@ -33,5 +33,17 @@ namespace ShopTests
             if (status != MembershipCreateStatus.Success) throw new InvalidOperationException(status.ToString());
             return name;
         }
+
+        /// <summary>
+        /// Runs <paramref name="test"/> in an AppDomain whose config is <paramref name="configFile"/>. (In the test's own
+        /// domain Mono's System.Web, once used, leaves ConfigurationManager answering from machine.config alone.)
+        /// </summary>
+        public static void WithSettings(string configFile, CrossAppDomainDelegate test)
+        {
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = configFile };
+            AppDomain domain = AppDomain.CreateDomain("settings", null, setup);
+            try { domain.DoCallBack(test); }
+            finally { AppDomain.Unload(domain); }
+        }
     }
 }
