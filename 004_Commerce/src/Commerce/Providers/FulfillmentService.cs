@@ -1,7 +1,7 @@
 using System;
-using System.Configuration;
-using System.Data.SqlClient;
+using System.Data;
 using Commerce.Common;
+using SubSonic;
 
 namespace Commerce.Providers
 {
@@ -26,18 +26,11 @@ namespace Commerce.Providers
                 options.Add(new DeliveryOption("Flat Rate", SiteConfig.FlatRatePerItem * itemCount));
 
             decimal weight = package.Weight * (1 + package.PackagingBuffer);
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString))
+            QueryCommand rates = new QueryCommand("SELECT [Service], [Rate], [AmountPerUnit] FROM [CSK_Shipping_Rate] ORDER BY [Rate]");
+            foreach (DataRow row in DataService.GetDataSet(rates).Tables[0].Rows)
             {
-                SqlCommand command = new SqlCommand("SELECT [Service], [Rate], [AmountPerUnit] FROM [CSK_Shipping_Rate] ORDER BY [Rate]", connection);
-                connection.Open();
-                using (SqlDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        decimal rate = (reader.IsDBNull(1) ? 0m : reader.GetDecimal(1)) + reader.GetDecimal(2) * weight;
-                        options.Add(new DeliveryOption(reader.GetString(0), Math.Round(rate, 2)));
-                    }
-                }
+                decimal rate = (row.IsNull("Rate") ? 0m : (decimal)row["Rate"]) + (decimal)row["AmountPerUnit"] * weight;
+                options.Add(new DeliveryOption((string)row["Service"], Math.Round(rate, 2)));
             }
             return options;
         }

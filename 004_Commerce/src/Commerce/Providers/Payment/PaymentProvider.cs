@@ -16,5 +16,18 @@ namespace Commerce.Providers.Payment
             string setting = transactionType == TransactionType.ExpressCheckout ? "ExpressCheckoutPaymentProvider" : "PaymentProvider";
             return (PaymentProvider)Activator.CreateInstance(Type.GetType(ConfigurationManager.AppSettings[setting], true));
         }
+
+        /// <summary>The transaction of the order's total, made now.</summary>
+        protected static Transaction NewTransaction(Order order, TransactionType transactionType, string authorizationCode, string notes)
+        {
+            Transaction transaction = new Transaction();
+            transaction.OrderID = order.OrderID;
+            transaction.TransactionDate = DateTime.Now;
+            transaction.TransactionType = transactionType;
+            transaction.Amount = order.OrderTotal;
+            transaction.AuthorizationCode = authorizationCode;
+            transaction.TransactionNotes = notes;
+            return transaction;
+        }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using Commerce.Common;
 using Commerce.Providers.Payment;
 
@@ -11,15 +10,7 @@ namespace valleDor.Add_Ons.dashSecurity.PaymentProcessors
         {
             Commerce.OfflineCC.OfflineCC.Insert(order);
             order.OrderStatusID = (int)OrderStatus.ReceivedAwaitingPayment;
-
-            Transaction transaction = new Transaction();
-            transaction.OrderID = order.OrderID;
-            transaction.TransactionDate = DateTime.Now;
-            transaction.TransactionType = transactionType;
-            transaction.Amount = order.OrderTotal;
-            transaction.AuthorizationCode = "OFFLINE";
-            transaction.TransactionNotes = order.CreditCardType + " card kept for offline processing";
-            return transaction;
+            return NewTransaction(order, transactionType, "OFFLINE", order.CreditCardType + " card kept for offline processing");
         }
     }
 }

@@ -17,15 +17,7 @@ namespace valleDor.Add_Ons.dashSecurity.PaymentProcessors
             string paypalTransactionID = paypal.DoExpressCheckout(order.BillingAddress.PayPalToken, order.BillingAddress.PayPalPayerID,
                 order.CalculateSubTotal(), order.ShippingAmount, order.TaxAmount);
             order.OrderStatusID = (int)OrderStatus.ReceivedPaymentProcessingOrder;
-
-            Transaction transaction = new Transaction();
-            transaction.OrderID = order.OrderID;
-            transaction.TransactionDate = DateTime.Now;
-            transaction.TransactionType = transactionType;
-            transaction.Amount = order.OrderTotal;
-            transaction.AuthorizationCode = paypalTransactionID;
-            transaction.TransactionNotes = "PayPal Express Checkout " + order.BillingAddress.PayPalToken;
-            return transaction;
+            return NewTransaction(order, transactionType, paypalTransactionID, "PayPal Express Checkout " + order.BillingAddress.PayPalToken);
         }
     }
 }
