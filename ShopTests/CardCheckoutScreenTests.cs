@@ -55,18 +55,29 @@ namespace ShopTests
         }
 
         [TestMethod]
-        public void GgCheckoutGivesAKnownEmailItsLastAddressesFromTheProfile()
+        public void AKnownEmailGetsItsLastAddressesBackOnlyInItsOwnShoppersBrowser()
         {
-            string email = NewEmail();
-            var site = ShopperAtCheckout();
-            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");   // a new member
-            site.Post(ShipTo("shipAddressEntry$", email), eventTarget: "checkout$shippingContinue");                  // kept in its profile
+            foreach (string page in new[] { "ggcheckout.aspx", "bfcheckout.aspx", "checkout.aspx" })
+            {
+                string email = NewEmail();
+                var typed = new Dictionary<string, string> { { "Email", email }, { "paymentTypeList", "cc" } };
+                var site = ShopperAtCheckout(page);
+                site.Post(typed, eventTarget: "checkout$emailContinue");                                               // a new member
+                site.Post(ShipTo("shipAddressEntry$", email), eventTarget: "checkout$shippingContinue");                // kept in the shopper's profile
 
-            site = ShopperAtCheckout();
-            site.Post(new Dictionary<string, string> { { "Email", email } }, eventTarget: "checkout$emailContinue");
-            StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$shipAddressEntry$txtAddress1\"");
-            StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$billAddressEntry$txtAddress1\"");
-            StringAssert.Contains(site.Html, "Tax</td><td>$0.82</td>");                                               // CA 8.25%
+                var other = ShopperAtCheckout(page);                                                                   // someone else types that email
+                other.Post(typed, eventTarget: "checkout$emailContinue");
+                Assert.IsFalse(other.Html.Contains("1 Market St"), page);
+                var elsewhere = ShipTo("shipAddressEntry$", email);
+                elsewhere["shipAddressEntry$txtAddress1"] = "9 Mission St";
+                other.Post(elsewhere, eventTarget: "checkout$shippingContinue");
+
+                site.Get(page);                                                                                        // the shopper comes back
+                site.Post(typed, eventTarget: "checkout$emailContinue");
+                StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$shipAddressEntry$txtAddress1\"", page);
+                StringAssert.Contains(site.Html, "value=\"1 Market St\" name=\"checkout$billAddressEntry$txtAddress1\"", page);
+                StringAssert.Contains(site.Html, "Tax</td><td>$0.82</td>", page);                                     // CA 8.25%
+            }
         }
 
         [TestMethod]
@@ -89,7 +100,7 @@ namespace ShopTests
             string number = Regex.Match(site.Html, "class=\"orderNumber\">([^<]+)<").Groups[1].Value;
             Assert.AreEqual(2, Regex.Matches(site.Html, Regex.Escape(JoInSanFrancisco)).Count, "ship to, and bill to copied from it");
             StringAssert.Contains(site.Html, "Total</td><td>$16.03</td>");                                            // 9.99 + 5.22 + 0.82
-            Assert.AreEqual("1 1 16.0300 4111 1111 1111 1111 123", CheckoutRulesTests.Row("SELECT o.[orderStatusID], t.[transactionTypeID], t.[amount], c.[cc], c.[ccv] "
+            Assert.AreEqual("1 1 16.0300 4111 1111 1111 1111 ", CheckoutRulesTests.Row("SELECT o.[orderStatusID], t.[transactionTypeID], t.[amount], c.[cc], c.[ccv] "
                 + "FROM [CSK_Store_Order] o JOIN [CSK_Store_Transaction] t ON t.[orderID] = o.[orderID] JOIN [CSK_Store_OfflineCC] c ON c.[orderID] = o.[orderID] "
                 + "WHERE o.[orderNumber] = @p", number));
             StringAssert.Contains(File.ReadAllText(Path.Combine(Site.AppData, "exceptions.log")), number + " - Wflaunch was run with the result -Workflow started: SalesOrderEntry");

@@ -46,6 +46,8 @@ namespace ShopTests
 
             site.Post(new Dictionary<string, string> { { "ctl00$qtyEntry", "3" } }, "ctl00$updateButton");
             CollectionAssert.AreEqual(new[] { "Car Charger 3 $59.85", "Leather Case 1 $29.00" }, Lines(site.Html));
+            site.Post(new Dictionary<string, string> { { "ctl00$qtyEntry", "" } }, "ctl00$updateButton");          // no number: unchanged
+            CollectionAssert.AreEqual(new[] { "Car Charger 3 $59.85", "Leather Case 1 $29.00" }, Lines(site.Html));
             StringAssert.Contains(site.Html, "$88.85</span>");
 
             site.Post(new Dictionary<string, string>(), "ctl01$removeButton");

@@ -21,6 +21,9 @@ namespace ShopTests
             site.Post(new Dictionary<string, string>(), "save");
             CollectionAssert.AreEqual(new[] { "2", "5" }, Regex.Matches(site.Html, "class=\"stored\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray());
             Assert.AreEqual(3, Options(site.Html, "categoryDDL").Length);
+
+            site.Get("editcontent.aspx?category=3&product=4");                      // a document with ids stored: they show
+            CollectionAssert.AreEqual(new[] { "3", "4" }, new[] { Selected(site.Html, "categoryDDL"), Selected(site.Html, "productDDL") });
         }
 
         [TestMethod]
@@ -33,6 +36,10 @@ namespace ShopTests
 
             site.Post(new Dictionary<string, string> { { "PropCategory", "3" }, { "productID", "6" } }, "insert");
             StringAssert.Contains(site.Html, "PropCategory=&quot;3&quot; productID=&quot;6&quot;");
+
+            site.Get("insertmacro.aspx?PropCategory=2&productID=5");                // an existing macro: its values show
+            site.Post(new Dictionary<string, string>(), "insert");
+            StringAssert.Contains(site.Html, "PropCategory=&quot;2&quot; productID=&quot;5&quot;");
         }
 
         [TestMethod]
@@ -49,6 +56,15 @@ namespace ShopTests
             site.Get("catalog.aspx?umbPageID=1103");   // the Books GUID: the pocket guide has no picture
             StringAssert.Contains(site.Html, "Pocket Guide to Phones");
             CollectionAssert.AreEqual(new[] { "/media/1005/mobile-programming.svg" }, Images(site.Html));
+
+            CheckoutRulesTests.Row("UPDATE [CSK_Store_Product] SET [defaultImage] = '999' WHERE [sku] = @p", "BOOK-POCKET");   // no such media item
+            try
+            {
+                site.Get("catalog.aspx?umbPageID=1103");
+                StringAssert.Contains(site.Html, "Pocket Guide to Phones");
+                CollectionAssert.AreEqual(new[] { "/media/1005/mobile-programming.svg" }, Images(site.Html));
+            }
+            finally { CheckoutRulesTests.Row("UPDATE [CSK_Store_Product] SET [defaultImage] = NULL WHERE [sku] = @p", "BOOK-POCKET"); }
 
             site.Get("catalog.aspx?umbPageID=1104");   // "Gadgets", not in the store
             StringAssert.Contains(site.Html, "<span id=\"catalog1_categoryDisplayName\"></span>");
@@ -89,6 +105,12 @@ namespace ShopTests
         {
             string options = Regex.Match(html, "<select[^>]*name=\"[^\"]*" + select + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
             return Regex.Matches(options, "value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
+        static string Selected(string html, string select)
+        {
+            string options = Regex.Match(html, "<select[^>]*name=\"[^\"]*" + select + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
+            return Regex.Match(options, "<option[^>]*selected[^>]*value=\"([^\"]*)\"").Groups[1].Value;
         }
 
         static string[] Images(string html)

@@ -49,7 +49,8 @@ namespace ShopTests
 
                 Commerce.OfflineCC.OfflineCC.Insert(order);
 
-                Assert.AreEqual("4111111111111111 123 12 2030", Row("SELECT [cc], [ccv], [expMonth], [expYear] FROM [CSK_Store_OfflineCC] WHERE [orderID] = @p", orderID));
+                // the security code is never kept; the salt is the setting's
+                Assert.AreEqual("4111111111111111  12 2030 test salt", Row("SELECT [cc], [ccv], [expMonth], [expYear], [ccSalt] FROM [CSK_Store_OfflineCC] WHERE [orderID] = @p", orderID));
             });
         }
 

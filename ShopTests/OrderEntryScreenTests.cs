@@ -16,6 +16,8 @@ namespace ShopTests
             site.Get("norvitra/norvitraorder.aspx");
             string number = OrderNumber(site);
             site.Post(new Dictionary<string, string> { { "agentID", "A7" }, { "kitQty", "2" } }, "addKit");
+            site.Post(new Dictionary<string, string> { { "refillQty", "More" }, { "refillMore", "" } }, "addRefill");
+            StringAssert.Contains(site.Html, "Please enter the number of refills.");
             site.Post(new Dictionary<string, string> { { "refillQty", "More" }, { "refillMore", "5" } }, "addRefill");
             StringAssert.Contains(site.Html, "<td>Leather Case</td><td>2</td><td>$29.00</td><td>$58.00</td>");
             StringAssert.Contains(site.Html, "<td>Car Charger</td><td>5</td><td>$19.95</td><td>$99.75</td>");

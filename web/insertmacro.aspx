@@ -1,8 +1,15 @@
 <%-- Stands in for Umbraco's back-office "insert macro" dialog: each macro parameter is edited with its parameter type's
-     control (IMacroGuiRendering: here CategoryPickerMacro and ProductPickerMacro), and Insert writes their values as the macro tag takes them. --%>
+     control (IMacroGuiRendering: here CategoryPickerMacro and ProductPickerMacro), and Insert writes their values as the macro tag takes them.
+     An existing macro's parameters (?PropCategory=...&productID=...) go in through Value before the controls start, as Umbraco's dialog does. --%>
 <%@ Page Language="C#" %>
 <%@ Register TagPrefix="macro" Namespace="CommerceForUmbraco.macroControls" Assembly="CommerceForUmbraco" %>
 <script runat="server">
+    protected void Page_PreInit(object sender, EventArgs e)
+    {
+        PropCategory.Value = Request.QueryString["PropCategory"];
+        productID.Value = Request.QueryString["productID"];
+    }
+
     protected void insert_Click(object sender, EventArgs e)
     {
         macroTag.Text = Server.HtmlEncode("PropCategory=\"" + PropCategory.Value + "\" productID=\"" + productID.Value + "\"");

@@ -116,7 +116,7 @@ namespace CommerceForUmbraco.usercontrols
 			currentOrder.ShipToAddress = currentOrder.ShippingAddress.ToHtmlString();
 			currentOrder.BillToAddress = currentOrder.BillingAddress.ToHtmlString();
 			
-			if (currentOrder.ShippingAddress.StateOrRegion.Length > 0)
+			if (umbProfile.BillingStateOrRegion.Length > 0)
 				currentOrder.TaxAmount = GetCurrentOrderTax(umbProfile.BillingStateOrRegion);
 				
 			if (currentOrder.BillingAddress != null)

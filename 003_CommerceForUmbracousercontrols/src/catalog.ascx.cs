@@ -112,8 +112,15 @@ namespace CommerceForUmbraco.usercontrols
 
         foreach (DataRow ProdRow in ds.Tables[4].Select("imageFile IS NOT NULL"))
         {
-          int MediaID = int.Parse(ProdRow["imageFile"].ToString());
-          ProdRow["imageFile"] = new umbraco.cms.businesslogic.media.Media(MediaID).getProperty("umbracoFile").Value.ToString();
+          try
+          {
+            int MediaID = int.Parse(ProdRow["imageFile"].ToString());
+            ProdRow["imageFile"] = new umbraco.cms.businesslogic.media.Media(MediaID).getProperty("umbracoFile").Value.ToString();
+          }
+          catch (Exception)
+          {
+            ProdRow["imageFile"] = DBNull.Value;   // no such media item: the product shows without a picture
+          }
         }
 
         dtProducts.DataBind();

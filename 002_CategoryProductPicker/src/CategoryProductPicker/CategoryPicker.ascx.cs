@@ -20,6 +20,7 @@ namespace CategoryProductPicker
                 item.Value = category.CategoryID.ToString();
                 categoryDDL.Items.Add(item);
             }
+            categoryDDL.SelectedIndex = categoryDDL.Items.IndexOf(categoryDDL.Items.FindByValue(categoryId));   // the stored value
 
         }
 

@@ -20,6 +20,7 @@ namespace CategoryProductPicker
                 item.Value = product.ProductID.ToString();
                 productDDL.Items.Add(item);
             }
+            productDDL.SelectedIndex = productDDL.Items.IndexOf(productDDL.Items.FindByValue(productId));   // the stored value
 
         }
 

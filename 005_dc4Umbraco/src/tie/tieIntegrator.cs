@@ -20,8 +20,9 @@ namespace dc4Umbraco.tie
                 Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + err);
                 bool rethrow = ExceptionPolicy.HandleException(ex, "Application Exception");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ExceptionPolicy.HandleException(ex, "Application Exception");
             }
 
 

@@ -107,6 +107,7 @@ namespace dc4Umbraco.usercontrols
 
         protected void processButton_Click(object sender, EventArgs e)
         {
+            string chargeResult = "";
             try
             {
                 processButton.Enabled = false;
@@ -119,7 +120,7 @@ namespace dc4Umbraco.usercontrols
                 
                 if (Page.IsValid) //ensure data is correct
                 {
-                    string chargeResult = RunCharge(); //try and run the charge
+                    chargeResult = RunCharge(); //try and run the charge
                     string err = Commerce.Common.LaunchCmd.Run(System.Configuration.ConfigurationManager.AppSettings.Get("WflaunchLocation"), System.Configuration.ConfigurationManager.AppSettings.Get("WflaunchParams"), int.Parse(System.Configuration.ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
                     Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + err);
                     bool rethrow = ExceptionPolicy.HandleException(ex, "Application Exception");
@@ -153,9 +154,18 @@ namespace dc4Umbraco.usercontrols
                     clearButton.Enabled = true;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                errorMsg.Text = "We're sorry, an error occured.  Please Clear and try again";
+                ExceptionPolicy.HandleException(ex, "Application Exception");
+                if (!string.IsNullOrEmpty(chargeResult))
+                {
+                    errorMsg.Text = "The card was charged for order " + currentOrder.OrderNumber + ", but then an error occured: " + ex.Message;
+                }
+                else
+                {
+                    errorMsg.Text = "We're sorry, an error occured.  Please Clear and try again";
+                    clearButton.Enabled = true;
+                }
             }
         }
 
@@ -177,7 +187,10 @@ namespace dc4Umbraco.usercontrols
         protected void addKit_Click(object sender, EventArgs e)
         {
             int qty = 0;
-            if (kitQty.SelectedValue == "More") qty = int.Parse(kitMore.Text);
+            if (kitQty.SelectedValue == "More")
+            {
+                if (!int.TryParse(kitMore.Text, out qty)) { errorMsg.Text = "Please enter the number of kits."; return; }
+            }
             else qty = int.Parse(kitQty.SelectedValue);
 
             int kitID = int.Parse(ConfigurationManager.AppSettings.Get("kitPID"));
@@ -189,7 +202,10 @@ namespace dc4Umbraco.usercontrols
         protected void addRefill_Click(object sender, EventArgs e)
         {
             int qty = 0;
-            if (refillQty.SelectedValue == "More") qty = int.Parse(refillMore.Text);
+            if (refillQty.SelectedValue == "More")
+            {
+                if (!int.TryParse(refillMore.Text, out qty)) { errorMsg.Text = "Please enter the number of refills."; return; }
+            }
             else qty = int.Parse(refillQty.SelectedValue);
 
             int refillID = int.Parse(ConfigurationManager.AppSettings.Get("refillPID"));

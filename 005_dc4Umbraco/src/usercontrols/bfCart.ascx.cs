@@ -66,8 +66,9 @@ namespace dc4Umbraco.usercontrols
             TextBox qty = (TextBox)e.Item.FindControl("qtyEntry");
             int orderID = OrderController.GetCartOrderID();
 
-            if (catID !=null && qty !=null) {
-                OrderController.AdjustQuantity(orderID, int.Parse(catID.Text), "", int.Parse(qty.Text));
+            int quantity;
+            if (catID !=null && qty !=null && int.TryParse(qty.Text, out quantity)) {   // no number: the line stays as it is
+                OrderController.AdjustQuantity(orderID, int.Parse(catID.Text), "", quantity);
             }
 
             //update the database

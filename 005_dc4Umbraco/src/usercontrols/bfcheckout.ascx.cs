@@ -74,12 +74,13 @@ namespace dc4Umbraco.usercontrols
                 currentOrder = OrderController.GetCurrentOrder();
         }
         /// <summary>
-        /// Sets the Profile Object for the current user based on Username, which should be there Email Address
+        /// Sets the Profile Object for the current user based on Username, which should be there Email Address:
+        /// that member's own only when the visitor is signed in as it, else the visitor's anonymous one
         /// </summary>
         public void SetProfile(string userName)
         {
             if (profile == null)
-                profile = ProfileBase.Create(userName,true);
+                profile = Request.IsAuthenticated && Page.User.Identity.Name == userName ? ProfileBase.Create(userName, true) : ProfileBase.Create(Request.AnonymousID, false);
         }
 
         private void SaveAddresses()
@@ -155,13 +156,20 @@ namespace dc4Umbraco.usercontrols
                     {
                         SetCurrentOrder();
 
-                        BindShipping(LoadPackage());
-                        currentOrder.ShippingAmount = Decimal.Parse(radShipChoices.SelectedValue);
-                        currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
+                        try
+                        {
+                            BindShipping(LoadPackage());
+                            currentOrder.ShippingAmount = Decimal.Parse(radShipChoices.SelectedValue);
+                            currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
 
-                        profile.SetPropertyValue("CurrentOrderTax", GetCurrentOrderTax());
+                            profile.SetPropertyValue("CurrentOrderTax", GetCurrentOrderTax());
 
-                        currentOrder.TaxAmount = GetCurrentOrderTax();
+                            currentOrder.TaxAmount = GetCurrentOrderTax();
+                        }
+                        catch (Exception ex)
+                        {
+                            message.Text = ex.Message;
+                        }
 
 
                         lblOrderItems.Text = currentOrder.ItemsToString(true);
@@ -200,11 +208,11 @@ namespace dc4Umbraco.usercontrols
             if (Page.IsValid)
             {
                 string orderID = RunCharge();
-                string launchResult = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"), ConfigurationManager.AppSettings.Get("WflaunchParams"), int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
-                Exception e2 = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + launchResult);
-                bool rethrow = ExceptionPolicy.HandleException(e2, "Application Exception");
                 if (!String.IsNullOrEmpty(orderID))
                 {
+                    string launchResult = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"), ConfigurationManager.AppSettings.Get("WflaunchParams"), int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
+                    Exception e2 = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + launchResult);
+                    bool rethrow = ExceptionPolicy.HandleException(e2, "Application Exception");
                     radShipChoices.Enabled = false;
                     inputPanel.Visible = false;
                     receiptPanel.Visible = true;
@@ -222,7 +230,7 @@ namespace dc4Umbraco.usercontrols
                 result.Text = currentOrder.OrderNumber.ToString();
                 lblOrderItems.Text = currentOrder.ItemsToString(true);
                 receiptDisplay.Text = currentOrder.ItemsToString(true);
-                completeCheckout.Visible = false;
+                completeCheckout.Visible = String.IsNullOrEmpty(orderID);   // a failed charge can be tried again
             }
 
         }
@@ -271,9 +279,10 @@ namespace dc4Umbraco.usercontrols
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                message.Text = "There is a problem with the address entered.  Please check that you provided a 2-character state code and the correct Zip Code.";
+                message.Text = "There is a problem with the address entered.  Please check that you provided a 2-character state code and the correct Zip Code.<br />" + ex.Message;
+                ExceptionPolicy.HandleException(ex, "Application Exception");
             }
         }
 
@@ -353,6 +362,8 @@ namespace dc4Umbraco.usercontrols
             radShipChoices.DataTextField = "Service";
             radShipChoices.DataValueField = "Rate";
             radShipChoices.DataBind();
+            if (options.Count == 0)
+                throw new Exception("We have no delivery options for this address.");
 
             foreach (DeliveryOption option in options)
             {

@@ -103,7 +103,7 @@ namespace dc4Umbraco.usercontrols
             try
             {
 
-                string userName = HttpUtility.HtmlEncode(Email.Text);
+                string userName = Email.Text;
                 SetCurrentOrder();
 
                 if (paymentTypeList.SelectedIndex == -1) //must select a payment type
@@ -202,9 +202,10 @@ namespace dc4Umbraco.usercontrols
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
-                message.Text = "There is a problem with the address entered.  Please check that you provided a 2-character state code and the correct Zip Code.";
+                message.Text = "There is a problem with the address entered.  Please check that you provided a 2-character state code and the correct Zip Code.<br />" + err.Message;
+                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(err, "Application Exception");
             }
         }
         protected void completeCheckout_Click(object sender, System.EventArgs e)
@@ -233,7 +234,7 @@ namespace dc4Umbraco.usercontrols
                         orderGuid = RunCharge();
                     }
 
-                    if (bool.Parse(System.Configuration.ConfigurationManager.AppSettings.Get("useIntegrator")))
+                    if (!string.IsNullOrEmpty(orderGuid) && bool.Parse(System.Configuration.ConfigurationManager.AppSettings.Get("useIntegrator")))
                     {
                         dc4Umbraco.tie.tieIntegrator intE = new dc4Umbraco.tie.tieIntegrator();
                         intE.sendtoJDE(currentOrder);
@@ -333,10 +334,11 @@ namespace dc4Umbraco.usercontrols
             if (currentOrder == null)
                 currentOrder = OrderController.GetCurrentOrder();
         }
+        // the member's profile only when the visitor is signed in as that member, else the visitor's anonymous one
         public void SetProfile(string userName)
         {
             if (profile == null)
-                profile = ProfileBase.Create(userName, true);
+                profile = Request.IsAuthenticated && Page.User.Identity.Name == userName ? ProfileBase.Create(userName, true) : ProfileBase.Create(Request.AnonymousID, false);
         }
 
         private void SaveAddresses()
@@ -417,6 +419,8 @@ namespace dc4Umbraco.usercontrols
             radShipChoices.DataTextField = "Service";
             radShipChoices.DataValueField = "Rate";
             radShipChoices.DataBind();
+            if (opts.Count == 0)
+                throw new Exception("We have no delivery options for this address.");
 
             foreach (DeliveryOption US in opts)
             {

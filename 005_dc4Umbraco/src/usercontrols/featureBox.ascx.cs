@@ -51,9 +51,9 @@ namespace dc4Umbraco.usercontrols
                 }
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.ExceptionPolicy.HandleException(ex, "Application Exception");
             }
         }
 

@@ -70,8 +70,9 @@ namespace dc4Umbraco.usercontrols
             if (currentOrder == null) currentOrder = OrderController.GetCurrentOrder();
         }
 
+        // the member's profile only when the visitor is signed in as that member, else the visitor's anonymous one
         public void SetProfile(string userName) {
-            if (profile == null) profile = ProfileBase.Create(userName, true);
+            if (profile == null) profile = Request.IsAuthenticated && Page.User.Identity.Name == userName ? ProfileBase.Create(userName, true) : ProfileBase.Create(Request.AnonymousID, false);
         }
 
         private void SaveAddresses() {
@@ -133,13 +134,17 @@ namespace dc4Umbraco.usercontrols
                     ae.SelectedAddress = (Address)profile.GetPropertyValue("LastShippingAddress");
                     if (ae.SelectedAddress.Zip.Length > 0) {
                         SetCurrentOrder();
-                        BindShipping(LoadPackage());
+                        try {
+                            BindShipping(LoadPackage());
 
-                        currentOrder.ShippingAmount = decimal.Parse(radShipChoices.SelectedValue);
-                        currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
-                        // Saving shipping and tax charges in profile. 
-                        profile.SetPropertyValue("CurrentOrderTax", GetCurrentOrderTax());
-                        currentOrder.TaxAmount = GetCurrentOrderTax();
+                            currentOrder.ShippingAmount = decimal.Parse(radShipChoices.SelectedValue);
+                            currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
+                            // Saving shipping and tax charges in profile. 
+                            profile.SetPropertyValue("CurrentOrderTax", GetCurrentOrderTax());
+                            currentOrder.TaxAmount = GetCurrentOrderTax();
+                        } catch (Exception ex) {
+                            message.Text = ex.Message;
+                        }
 
                         lblOrderItems.Text = currentOrder.ItemsToString(true);
                     }
@@ -173,14 +178,14 @@ namespace dc4Umbraco.usercontrols
             if (this.Page.IsValid) {
                 string trans_result = RunCharge();
 
-                string ssolution = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"),
-                                                 ConfigurationManager.AppSettings.Get("WflaunchParams"),
-                                                 int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
-
-                Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + ssolution);
-                ExceptionPolicy.HandleException(ex, "Application Exception");
-
                 if (!String.IsNullOrEmpty(trans_result)) {
+                    string ssolution = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"),
+                                                     ConfigurationManager.AppSettings.Get("WflaunchParams"),
+                                                     int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
+
+                    Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + ssolution);
+                    ExceptionPolicy.HandleException(ex, "Application Exception");
+
                     radShipChoices.Enabled = false;
                     inputPanel.Visible = false;
                     receiptPanel.Visible = true;
@@ -198,7 +203,7 @@ namespace dc4Umbraco.usercontrols
                 lblOrderItems.Text = currentOrder.ItemsToString(true);
                 receiptDisplay.Text = currentOrder.ItemsToString(true);
 
-                completeCheckout.Visible = false;
+                completeCheckout.Visible = String.IsNullOrEmpty(trans_result);   // a failed charge can be tried again
             }
         }
 
@@ -246,7 +251,12 @@ namespace dc4Umbraco.usercontrols
                 SaveAddresses();
                 SetCurrentOrder();
 
-                BindShipping(LoadPackage());
+                try {
+                    BindShipping(LoadPackage());
+                } catch (Exception ex) {
+                    message.Text = ex.Message;
+                    return;
+                }
 
                 currentOrder.ShippingAmount = decimal.Parse(radShipChoices.SelectedValue);
                 currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
@@ -304,6 +314,7 @@ namespace dc4Umbraco.usercontrols
             radShipChoices.DataTextField = "Service";
             radShipChoices.DataValueField = "Rate";
             radShipChoices.DataBind();
+            if (options.Count == 0) throw new Exception("We have no delivery options for this address.");
 
             foreach (DeliveryOption doption in options) {
                 if (doption.Service.Contains("Free Shipping")) {

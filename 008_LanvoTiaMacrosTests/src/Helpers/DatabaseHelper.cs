@@ -10,8 +10,9 @@ namespace LanvoTia.Macros.Tests.Helpers
         public static void InitializeDatabase()
         {
             SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["lanvotiaTest"].ConnectionString);
-            StreamReader sr = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"\..\..\..\Sql\InitializeDB.sql");
-            string script = sr.ReadToEnd();
+            string script;
+            using (StreamReader sr = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"\..\..\..\Sql\InitializeDB.sql"))
+                script = sr.ReadToEnd();
             SqlCommand sqlcmd = new SqlCommand(script, conn);
             try
             {
@@ -31,8 +32,9 @@ namespace LanvoTia.Macros.Tests.Helpers
         public static void CleanupDatabase()
         {
             SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["lanvotiaTest"].ConnectionString);
-            StreamReader sr = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"\..\..\..\Sql\CleanupDB.sql");
-            string script = sr.ReadToEnd();
+            string script;
+            using (StreamReader sr = new StreamReader(AppDomain.CurrentDomain.BaseDirectory + @"\..\..\..\Sql\CleanupDB.sql"))
+                script = sr.ReadToEnd();
             SqlCommand sqlcmd = new SqlCommand(script, conn);
             try
             {

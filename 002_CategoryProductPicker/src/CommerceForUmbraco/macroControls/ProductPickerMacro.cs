@@ -49,6 +49,7 @@ namespace CommerceForUmbraco.macroControls
                 item.Value = product.ProductID.ToString();
                 this.Items.Add(item);
             }
+            this.SelectedIndex = this.Items.IndexOf(this.Items.FindByValue(_value));   // the parameter's value
         }
 
         public string _value = "";

@@ -532,7 +532,6 @@ namespace Commerce.Common
 	/// There the underlying int is written, not the name. Reordering or inserting members would
 	/// therefore change what previously serialized data reads back as.
 	/// </summary>
-	[Flags]
 	[Serializable()]
 	public enum CreditCardType :int
 	{

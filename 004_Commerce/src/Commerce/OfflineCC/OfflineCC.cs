@@ -12,10 +12,10 @@ namespace Commerce.OfflineCC
         {
             int orderID = order.OrderID;
             string cc = order.CreditCardNumber;
-            string ccv = order.CreditCardSecurityNumber;
+            object ccv = System.DBNull.Value;   // card rules forbid keeping the security code
             int expMonth = order.CreditCardExpireMonth;
             int expYear = order.CreditCardExpireYear;
-            string ccSalt = "<your salt string here>";
+            string ccSalt = ConfigurationManager.AppSettings["OfflineCCSalt"];
 
             SqlConnection myConnection = new SqlConnection();
             myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString.ToString();
@@ -39,8 +39,14 @@ namespace Commerce.OfflineCC
             myCommand.Parameters["@ccSalt"].Value = ccSalt;
 
             myConnection.Open();
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
         }
     }
 }

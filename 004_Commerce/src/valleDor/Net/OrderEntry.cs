@@ -39,8 +39,14 @@ namespace valleDor.Net
             myCommand.Parameters["@quantity"].Value = quantity;
 
             myConnection.Open();
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
         }
     }
 }
