@@ -68,6 +68,7 @@ namespace ShopTests
                 var other = ShopperAtCheckout(page);                                                                   // someone else types that email
                 other.Post(typed, eventTarget: "checkout$emailContinue");
                 Assert.IsFalse(other.Html.Contains("1 Market St"), page);
+                StringAssert.Contains(other.Html, "name=\"checkout$billAddressEntry$txtAddress1\"", page);            // no billing address kept: the form all the same
                 var elsewhere = ShipTo("shipAddressEntry$", email);
                 elsewhere["shipAddressEntry$txtAddress1"] = "9 Mission St";
                 other.Post(elsewhere, eventTarget: "checkout$shippingContinue");
