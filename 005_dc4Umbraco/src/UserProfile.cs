@@ -18,6 +18,17 @@ namespace dc4Umbraco
         {
         }
 
+        /// <summary>
+        /// The profile a checkout keeps its addresses in for userName (the email typed): that member's own only when the
+        /// visitor is signed in as that member, else the visitor's anonymous one, so no one sees or overwrites another's.
+        /// </summary>
+        public static ProfileBase ForVisitor(string userName)
+        {
+            HttpContext context = HttpContext.Current;
+            return context.Request.IsAuthenticated && context.User.Identity.Name == userName
+                ? Create(userName, true) : Create(context.Request.AnonymousID, false);
+        }
+
         [SettingsAllowAnonymous(true)]
         public string FirstName
         {

@@ -74,13 +74,12 @@ namespace dc4Umbraco.usercontrols
                 currentOrder = OrderController.GetCurrentOrder();
         }
         /// <summary>
-        /// Sets the Profile Object for the current user based on Username, which should be there Email Address:
-        /// that member's own only when the visitor is signed in as it, else the visitor's anonymous one
+        /// Sets the Profile Object for the current user based on Username, which should be there Email Address
         /// </summary>
         public void SetProfile(string userName)
         {
             if (profile == null)
-                profile = Request.IsAuthenticated && Page.User.Identity.Name == userName ? ProfileBase.Create(userName, true) : ProfileBase.Create(Request.AnonymousID, false);
+                profile = UserProfile.ForVisitor(userName);
         }
 
         private void SaveAddresses()

@@ -70,9 +70,8 @@ namespace dc4Umbraco.usercontrols
             if (currentOrder == null) currentOrder = OrderController.GetCurrentOrder();
         }
 
-        // the member's profile only when the visitor is signed in as that member, else the visitor's anonymous one
         public void SetProfile(string userName) {
-            if (profile == null) profile = Request.IsAuthenticated && Page.User.Identity.Name == userName ? ProfileBase.Create(userName, true) : ProfileBase.Create(Request.AnonymousID, false);
+            if (profile == null) profile = UserProfile.ForVisitor(userName);
         }
 
         private void SaveAddresses() {
