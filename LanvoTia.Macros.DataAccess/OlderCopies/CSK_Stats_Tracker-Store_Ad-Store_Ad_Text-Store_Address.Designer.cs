@@ -1153,16 +1153,16 @@ namespace LanvoTia.Macros.DataAccess
             }
             set
             {
-                OnaddressChanging(value);
+                Onaddress1Changing(value);
                 ReportPropertyChanging("address1");
                 _address1 = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("address1");
-                OnaddressChanged();
+                Onaddress1Changed();
             }
         }
         private global::System.String _address1;
-        partial void OnaddressChanging(global::System.String value);
-        partial void OnaddressChanged();
+        partial void Onaddress1Changing(global::System.String value);
+        partial void Onaddress1Changed();
     
         /// <summary>
         /// No Metadata Documentation available.
