@@ -26,7 +26,7 @@ namespace CategoryProductPicker
 
         protected void categoryDDL_SelectedIndexChanged(object sender, EventArgs e)
         {
-            categoryId = categoryDDL.SelectedValue.ToString();
+            categoryId = categoryDDL.SelectedValue;
         }
 
         #region IUsercontrolDataEditor Members

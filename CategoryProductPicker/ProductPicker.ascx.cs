@@ -26,7 +26,7 @@ namespace CategoryProductPicker
 
         protected void productDDL_SelectedIndexChanged(object sender, EventArgs e)
         {
-            productId = productDDL.SelectedValue.ToString();
+            productId = productDDL.SelectedValue;
         }
 
         #region IUsercontrolDataEditor Members
