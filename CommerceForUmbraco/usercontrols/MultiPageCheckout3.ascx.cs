@@ -396,9 +396,9 @@ namespace CommerceForUmbraco.usercontrols
             }
 
             package.Weight = currentOrder.GetItemsWeight();
-            package.Width = (int)Convert.ToInt16(currentOrder.GetTotalWidth());
-            package.Height = (int)Convert.ToInt16(currentOrder.GetTotalHeight());
-            package.Length = (int)Convert.ToInt16(currentOrder.GetMaxLength());
+            package.Width = Convert.ToInt16(currentOrder.GetTotalWidth());
+            package.Height = Convert.ToInt16(currentOrder.GetTotalHeight());
+            package.Length = Convert.ToInt16(currentOrder.GetMaxLength());
 
             package.DimensionUnit = SiteConfig.DimensionUnit;
             package.PackagingBuffer = SiteConfig.ShipPackagingBuffer;
