@@ -268,75 +268,75 @@ namespace CommerceForUmbraco.usercontrols
 
         protected void SaveIntegrationAdress()
         {
-            IntegrationAddress scAddress = null;
-            IntegrationAddress bcAddress = null;
-            int addShip = new Query(IntegrationAddress.Schema)
+            IntegrationAddress shipAddress = null;
+            IntegrationAddress billAddress = null;
+            int shipCount = new Query(IntegrationAddress.Schema)
                 .AddWhere(IntegrationAddress.Columns.AddressType, "SHIP")
                 .AddWhere(IntegrationAddress.Columns.OrderId, currentOrder.OrderID.ToString())
                 .GetCount("orderId");
 
-            if (addShip > 0)
+            if (shipCount > 0)
             {
                 string addressId = new Select(IntegrationAddress.Columns.AddressId).From(IntegrationAddress.Schema)
                     .WhereExpression(IntegrationAddress.Columns.AddressType).IsEqualTo("SHIP")
                     .And(IntegrationAddress.Columns.OrderId).IsEqualTo(currentOrder.OrderID.ToString())
                     .ExecuteScalar<string>();
 
-                scAddress = new IntegrationAddress(addressId);
+                shipAddress = new IntegrationAddress(addressId);
             }
             else
             {
-                scAddress = new IntegrationAddress();
+                shipAddress = new IntegrationAddress();
             }
 
-            int addBill = new Query(IntegrationAddress.Schema)
+            int billCount = new Query(IntegrationAddress.Schema)
                     .AddWhere(IntegrationAddress.Columns.AddressType, "BILL")
                     .AddWhere(IntegrationAddress.Columns.OrderId, currentOrder.OrderID.ToString())
                     .GetCount("orderId");
 
-            if (addBill > 0)
+            if (billCount > 0)
             {
                 string addressId = new Select(IntegrationAddress.Columns.AddressId).From(IntegrationAddress.Schema)
                     .WhereExpression(IntegrationAddress.Columns.AddressType).IsEqualTo("BILL")
                     .And(IntegrationAddress.Columns.OrderId).IsEqualTo(currentOrder.OrderID.ToString())
                     .ExecuteScalar<string>();
 
-                bcAddress = new IntegrationAddress(addressId);
+                billAddress = new IntegrationAddress(addressId);
             }
             else
             {
-                bcAddress = new IntegrationAddress();
+                billAddress = new IntegrationAddress();
             }
 
             try
             {
-                scAddress.AddressType = "SHIP";
-                scAddress.OrderId = currentOrder.OrderID;
-                scAddress.FirstName = currentOrder.ShippingAddress.FirstName;
-                scAddress.LastName = currentOrder.ShippingAddress.LastName;
-                scAddress.Email = currentOrder.ShippingAddress.Email;
-                scAddress.Address1 = TrimData(currentOrder.ShippingAddress.Address1, 40);
-                scAddress.Address2 = TrimData(currentOrder.ShippingAddress.Address2, 40);
-                scAddress.City = TrimData(currentOrder.ShippingAddress.City, 25);
-                scAddress.Country = TrimData(currentOrder.ShippingAddress.Country, 3);
-                scAddress.State = TrimData(currentOrder.ShippingAddress.StateOrRegion, 3);
-                scAddress.Zip = TrimData(currentOrder.ShippingAddress.Zip, 12);
-                scAddress.Phone = "0";
-                scAddress.Save("checkout");
+                shipAddress.AddressType = "SHIP";
+                shipAddress.OrderId = currentOrder.OrderID;
+                shipAddress.FirstName = currentOrder.ShippingAddress.FirstName;
+                shipAddress.LastName = currentOrder.ShippingAddress.LastName;
+                shipAddress.Email = currentOrder.ShippingAddress.Email;
+                shipAddress.Address1 = TrimData(currentOrder.ShippingAddress.Address1, 40);
+                shipAddress.Address2 = TrimData(currentOrder.ShippingAddress.Address2, 40);
+                shipAddress.City = TrimData(currentOrder.ShippingAddress.City, 25);
+                shipAddress.Country = TrimData(currentOrder.ShippingAddress.Country, 3);
+                shipAddress.State = TrimData(currentOrder.ShippingAddress.StateOrRegion, 3);
+                shipAddress.Zip = TrimData(currentOrder.ShippingAddress.Zip, 12);
+                shipAddress.Phone = "0";
+                shipAddress.Save("checkout");
 
-                bcAddress.AddressType = "BILL";
-                bcAddress.OrderId = currentOrder.OrderID;
-                bcAddress.FirstName = currentOrder.BillingAddress.FirstName;
-                bcAddress.LastName = currentOrder.BillingAddress.LastName;
-                bcAddress.Email = currentOrder.BillingAddress.Email;
-                bcAddress.Address1 = TrimData(currentOrder.BillingAddress.Address1, 40);
-                bcAddress.Address2 = TrimData(currentOrder.BillingAddress.Address2, 40);
-                bcAddress.City = TrimData(currentOrder.BillingAddress.City, 25);
-                bcAddress.Country = TrimData(currentOrder.BillingAddress.Country, 3);
-                bcAddress.State = TrimData(currentOrder.BillingAddress.StateOrRegion, 3);
-                bcAddress.Zip = TrimData(currentOrder.BillingAddress.Zip, 12);
-                bcAddress.Phone = "0";
-                bcAddress.Save("checkout");
+                billAddress.AddressType = "BILL";
+                billAddress.OrderId = currentOrder.OrderID;
+                billAddress.FirstName = currentOrder.BillingAddress.FirstName;
+                billAddress.LastName = currentOrder.BillingAddress.LastName;
+                billAddress.Email = currentOrder.BillingAddress.Email;
+                billAddress.Address1 = TrimData(currentOrder.BillingAddress.Address1, 40);
+                billAddress.Address2 = TrimData(currentOrder.BillingAddress.Address2, 40);
+                billAddress.City = TrimData(currentOrder.BillingAddress.City, 25);
+                billAddress.Country = TrimData(currentOrder.BillingAddress.Country, 3);
+                billAddress.State = TrimData(currentOrder.BillingAddress.StateOrRegion, 3);
+                billAddress.Zip = TrimData(currentOrder.BillingAddress.Zip, 12);
+                billAddress.Phone = "0";
+                billAddress.Save("checkout");
             }
             catch (Exception ex)
             {
