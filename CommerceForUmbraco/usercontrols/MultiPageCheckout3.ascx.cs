@@ -72,7 +72,7 @@ namespace CommerceForUmbraco.usercontrols
 
         protected void completeCheckout_Click(object sender, EventArgs e)
         {
-            string sReviewID = "";
+            string orderCode = "";
 
             try
             {
@@ -99,12 +99,12 @@ namespace CommerceForUmbraco.usercontrols
                     if (Request.QueryString["token"] != null)
                     {
                         //PP Express
-                        sReviewID = RunExpressCheckout();
+                        orderCode = RunExpressCheckout();
                     }
                     else
                     {
                         //Normal transaction
-                        sReviewID = RunCharge();
+                        orderCode = RunCharge();
                     }
 
                     if (bool.Parse(ConfigurationManager.AppSettings.Get("useIntegrator")))
@@ -112,7 +112,7 @@ namespace CommerceForUmbraco.usercontrols
                         SaveIntegrationAdress();
                     }
 
-                    if (!string.IsNullOrEmpty(sReviewID))
+                    if (!string.IsNullOrEmpty(orderCode))
                     {
                         HttpContext.Current.Response.Cookies["orderId"].Domain = Utility.GetBaseDomain();
                         HttpContext.Current.Response.Cookies["orderId"].Value = currentOrder.OrderID.ToString();
