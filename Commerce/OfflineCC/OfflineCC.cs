@@ -18,7 +18,7 @@ namespace Commerce.OfflineCC
             string ccSalt = ConfigurationManager.AppSettings["OfflineCCSalt"];
 
             SqlConnection myConnection = new SqlConnection();
-            myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString.ToString();
+            myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString;
 
             SqlCommand myCommand = new SqlCommand();
             myCommand.CommandType = CommandType.StoredProcedure;

@@ -16,7 +16,7 @@ namespace valleDor.Net
             int quantity = product.Quantity;
 
             SqlConnection myConnection = new SqlConnection();
-            myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString.ToString();
+            myConnection.ConnectionString = ConfigurationManager.ConnectionStrings["CommerceTemplate"].ConnectionString;
 
             SqlCommand myCommand = new SqlCommand();
             myCommand.CommandType = System.Data.CommandType.StoredProcedure;
