@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" Inherits="dc4umbraco.usercontrols.ProductDescriptorDisplay" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="dc4Umbraco.usercontrols.ProductDescriptorDisplay" %>
 <%@ Import Namespace="Commerce.Common" %>
 <% if (DescriptorList != null) foreach (ProductDescriptor descriptor in DescriptorList) { %>
 <div class="descriptor">

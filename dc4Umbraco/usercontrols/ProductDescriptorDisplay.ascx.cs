@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Commerce.Common;
 
-namespace dc4umbraco.usercontrols
+namespace dc4Umbraco.usercontrols
 {
     public class ProductDescriptorDisplay : System.Web.UI.UserControl
     {
