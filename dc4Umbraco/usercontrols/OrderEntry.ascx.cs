@@ -59,7 +59,7 @@ namespace dc4Umbraco.usercontrols
                 currentOrder.ShippingMethod = radShipChoices.SelectedItem.Text;
             }
             currentOrder.TaxAmount = GetCurrentOrderTax();
-            ((SubSonic.ActiveRecord<Commerce.Common.Order>)currentOrder).Save();
+            currentOrder.Save();
             lblOrderItems.Text = currentOrder.ItemsToString(true);
         }
 
@@ -78,8 +78,8 @@ namespace dc4Umbraco.usercontrols
             if ((currentOrder == null) || (currentOrder.OrderNumber == null)) currentOrder = OrderController.GetCurrentOrder();
 
             //Attach the agent number to the order
-            currentOrder.SpecialInstructions = "Entered by agent: " + agentID.Text.ToString();
-            ((SubSonic.ActiveRecord<Commerce.Common.Order>)currentOrder).Save();
+            currentOrder.SpecialInstructions = "Entered by agent: " + agentID.Text;
+            currentOrder.Save();
             orderNumber.Text = currentOrder.OrderNumber;    //track the order.
         }
 
@@ -227,9 +227,9 @@ namespace dc4Umbraco.usercontrols
             package.ToCountryCode = address.Country;
 
             package.Weight = currentOrder.GetItemsWeight();
-            package.Width = (int)Convert.ToInt16(currentOrder.GetTotalWidth());
-            package.Height = (int)Convert.ToInt16(currentOrder.GetTotalHeight());
-            package.Length = (int)Convert.ToInt16(currentOrder.GetMaxLength());
+            package.Width = Convert.ToInt16(currentOrder.GetTotalWidth());
+            package.Height = Convert.ToInt16(currentOrder.GetTotalHeight());
+            package.Length = Convert.ToInt16(currentOrder.GetMaxLength());
             package.DimensionUnit = SiteConfig.DimensionUnit;
             package.PackagingBuffer = SiteConfig.ShipPackagingBuffer;
 

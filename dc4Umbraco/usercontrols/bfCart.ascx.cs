@@ -126,7 +126,7 @@ namespace dc4Umbraco.usercontrols
                     string result = api.SetExpressCheckout(string.Empty, currentOrder.CalculateSubTotal(), returnURL, failURL, false, new Address());
 
                     if (result.ToLower().Contains("error") == true) {
-                        throw new Exception("PayPal has returned an error message: " + result.ToString());
+                        throw new Exception("PayPal has returned an error message: " + result);
 
                     } else {
 

@@ -226,7 +226,7 @@ namespace dc4Umbraco.usercontrols
 
                 receiptShipTo.Text = GetShippingAddress();
                 receiptBillTo.Text = GetBillingAddress();
-                result.Text = currentOrder.OrderNumber.ToString();
+                result.Text = currentOrder.OrderNumber;
                 lblOrderItems.Text = currentOrder.ItemsToString(true);
                 receiptDisplay.Text = currentOrder.ItemsToString(true);
                 completeCheckout.Visible = String.IsNullOrEmpty(orderID);   // a failed charge can be tried again
@@ -339,9 +339,9 @@ namespace dc4Umbraco.usercontrols
             package.ToZip = address.Zip;
             package.ToCountryCode = address.Country;
             package.Weight = currentOrder.GetItemsWeight();
-            package.Width = Convert.ToInt32(Convert.ToInt16(currentOrder.GetTotalWidth()));
-            package.Height = Convert.ToInt32(Convert.ToInt16(currentOrder.GetTotalHeight()));
-            package.Length = Convert.ToInt32(Convert.ToInt16(currentOrder.GetMaxLength()));
+            package.Width = Convert.ToInt16(currentOrder.GetTotalWidth());
+            package.Height = Convert.ToInt16(currentOrder.GetTotalHeight());
+            package.Length = Convert.ToInt16(currentOrder.GetMaxLength());
             package.DimensionUnit = SiteConfig.DimensionUnit;
             package.PackagingBuffer = SiteConfig.ShipPackagingBuffer;
             return package;

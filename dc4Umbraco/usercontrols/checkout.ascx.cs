@@ -253,7 +253,7 @@ namespace dc4Umbraco.usercontrols
                         }
                         receiptShipTo.Text = GetShippingAddress();
                         receiptBillTo.Text = GetBillingAddress();
-                        result.Text = currentOrder.OrderNumber.ToString();
+                        result.Text = currentOrder.OrderNumber;
                         lblOrderItems.Text = currentOrder.ItemsToString(true);
                         receiptDisplay.Text = currentOrder.ItemsToString(true);
                         completeCheckout.Visible = false;
@@ -544,7 +544,7 @@ namespace dc4Umbraco.usercontrols
                     }
                     else
                     {
-                        throw new Exception("PayPal has returned an error message: " + result.ToString());
+                        throw new Exception("PayPal has returned an error message: " + result);
                     }
 
 

@@ -198,7 +198,7 @@ namespace dc4Umbraco.usercontrols
 
                 receiptShipTo.Text = GetShippingAddress();
                 receiptBillTo.Text = GetBillingAddress();
-                result.Text = currentOrder.OrderNumber.ToString();
+                result.Text = currentOrder.OrderNumber;
                 lblOrderItems.Text = currentOrder.ItemsToString(true);
                 receiptDisplay.Text = currentOrder.ItemsToString(true);
 
