@@ -62,13 +62,13 @@ namespace dc4Umbraco.usercontrols
         }
 
         protected void UpdateItem(object sender, RepeaterCommandEventArgs e){
-            Label catID = (Label) e.Item.FindControl("lblProductID");
+            Label lblProductID = (Label) e.Item.FindControl("lblProductID");
             TextBox qty = (TextBox)e.Item.FindControl("qtyEntry");
             int orderID = OrderController.GetCartOrderID();
 
             int quantity;
-            if (catID !=null && qty !=null && int.TryParse(qty.Text, out quantity)) {   // no number: the line stays as it is
-                OrderController.AdjustQuantity(orderID, int.Parse(catID.Text), "", quantity);
+            if (lblProductID !=null && qty !=null && int.TryParse(qty.Text, out quantity)) {   // no number: the line stays as it is
+                OrderController.AdjustQuantity(orderID, int.Parse(lblProductID.Text), "", quantity);
             }
 
             //update the database
@@ -78,10 +78,10 @@ namespace dc4Umbraco.usercontrols
 
         protected void DeleteItem(object sender, RepeaterCommandEventArgs e)
         {
-            Label lblOrderItemID = (Label) e.Item.FindControl("lblProductID");
+            Label lblProductID = (Label) e.Item.FindControl("lblProductID");
 
-            if (lblOrderItemID != null) {
-                OrderController.RemoveItem(int.Parse(lblOrderItemID.Text));
+            if (lblProductID != null) {
+                OrderController.RemoveItem(int.Parse(lblProductID.Text));
             }
 
             UpdateCart();

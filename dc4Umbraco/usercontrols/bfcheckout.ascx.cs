@@ -147,11 +147,11 @@ namespace dc4Umbraco.usercontrols
             }
             else
             {
-                ShipAddressEntry next = shipAddressEntry;
-                if (next != null)
+                ShipAddressEntry shipEntry = shipAddressEntry;
+                if (shipEntry != null)
                 {
-                    next.SelectedAddress = (Commerce.Common.Address)profile.GetPropertyValue("LastShippingAddress");
-                    if (next.SelectedAddress.Zip.Length > 0)
+                    shipEntry.SelectedAddress = (Commerce.Common.Address)profile.GetPropertyValue("LastShippingAddress");
+                    if (shipEntry.SelectedAddress.Zip.Length > 0)
                     {
                         SetCurrentOrder();
 

@@ -260,9 +260,9 @@ namespace dc4Umbraco.usercontrols
                     }
                 }
             }
-            catch (Exception ez)
+            catch (Exception err)
             {
-                message.Text = "We're sorry, an error occured.<br />" + ez.Message;
+                message.Text = "We're sorry, an error occured.<br />" + err.Message;
             }
         }
 
@@ -421,16 +421,16 @@ namespace dc4Umbraco.usercontrols
             if (opts.Count == 0)
                 throw new Exception("We have no delivery options for this address.");
 
-            foreach (DeliveryOption US in opts)
+            foreach (DeliveryOption option in opts)
             {
-                if (US.Service.Contains("Free Shipping"))
+                if (option.Service.Contains("Free Shipping"))
                 {
-                    radShipChoices.SelectedValue = US.Rate.ToString();
+                    radShipChoices.SelectedValue = option.Rate.ToString();
                     break;
                 }
-                else if (US.Service.Contains("Flat Rate"))
+                else if (option.Service.Contains("Flat Rate"))
                 {
-                    radShipChoices.SelectedValue = US.Rate.ToString();
+                    radShipChoices.SelectedValue = option.Rate.ToString();
                     break;
                 }
                 else

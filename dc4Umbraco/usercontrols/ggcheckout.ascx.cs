@@ -178,11 +178,11 @@ namespace dc4Umbraco.usercontrols
                 string trans_result = RunCharge();
 
                 if (!String.IsNullOrEmpty(trans_result)) {
-                    string ssolution = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"),
-                                                     ConfigurationManager.AppSettings.Get("WflaunchParams"),
-                                                     int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
+                    string launchResult = LaunchCmd.Run(ConfigurationManager.AppSettings.Get("WflaunchLocation"),
+                                                        ConfigurationManager.AppSettings.Get("WflaunchParams"),
+                                                        int.Parse(ConfigurationManager.AppSettings.Get("WflaunchTimeout")));
 
-                    Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + ssolution);
+                    Exception ex = new Exception(currentOrder.OrderNumber + " - Wflaunch was run with the result -" + launchResult);
                     ExceptionPolicy.HandleException(ex, "Application Exception");
 
                     radShipChoices.Enabled = false;
