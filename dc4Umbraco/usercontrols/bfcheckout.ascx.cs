@@ -352,7 +352,7 @@ namespace dc4Umbraco.usercontrols
             int numItems = 0;
             foreach (OrderItem itm in currentOrder.Items)
             {
-                numItems = (numItems + itm.Quantity);
+                numItems += itm.Quantity;
             }
 
             DeliveryOptionCollection options = FulfillmentService.GetOptions(package, (currentOrder.OrderTotal - currentOrder.ShippingAmount), numItems);
@@ -382,7 +382,7 @@ namespace dc4Umbraco.usercontrols
                 }
             }
 
-            decimal opt = new decimal(0);
+            decimal opt = 0;
             foreach (ListItem item in radShipChoices.Items)
             {
                 opt = Decimal.Parse(item.Value);
@@ -404,7 +404,7 @@ namespace dc4Umbraco.usercontrols
 
         protected decimal GetCurrentOrderTax()
         {
-            decimal tax = new decimal(0);
+            decimal tax = 0;
             Commerce.Common.Address address = (Commerce.Common.Address)profile.GetPropertyValue("LastShippingAddress");
             tax = OrderController.CalculateTax(address.Zip, currentOrder.CalculateSubTotal());
 

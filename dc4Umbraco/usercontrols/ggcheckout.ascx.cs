@@ -359,7 +359,7 @@ namespace dc4Umbraco.usercontrols
         }
 
         protected decimal GetCurrentOrderTax() {
-            decimal tax = new decimal(0);
+            decimal tax = 0;
             Address lastShippingAddress = (Address)profile.GetPropertyValue("LastShippingAddress");
 
             tax = OrderController.CalculateTax(lastShippingAddress.Zip, currentOrder.CalculateSubTotal());
