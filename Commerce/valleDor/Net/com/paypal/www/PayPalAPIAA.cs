@@ -1,6 +1,6 @@
 // The rest of the PayPal web reference (PayPal API, SOAP): the client of the PayPalAPIAA binding with the three
 // Express Checkout calls that Commerce.PayPal.APIWrapper makes, and the request, response and value types they and
-// Web_References.com.paypal.www.Reference.cs use, each with only the members in use.
+// Reference.cs use, each with only the members in use.
 namespace valleDor.Net.com.paypal.www {
     using System.Diagnostics;
     using System.Xml.Serialization;
